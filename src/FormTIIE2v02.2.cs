@@ -551,8 +551,8 @@ namespace appTIIE2
         /* ................................................................................. */
         void myTimer_Tick(object sender, EventArgs e)
         {
-            // "hh" is the 12-hour format with no AM/PM mark, so 14:05 and 02:05 read the same.
-            tsslblClock.Text = "|   " + DateTime.Now.ToString("hh:mm:ss");
+            // "HH" is the 24-hour format, so 14:05 reads 14:05.
+            tsslblClock.Text = "|   " + DateTime.Now.ToString("HH:mm:ss");
 
             // Shows two counts side by side: dicPortID entries against the ports the system
             // reports at this moment.
@@ -661,6 +661,33 @@ namespace appTIIE2
                 if (myModelKey != null) myModelKey.Close();
                 CodeAccessPermission.RevertAssert();
             }
+        }
+        /* --------------------------------------------------------------------------------- */
+        // Chave das configurações do programa no registro do usuário
+        private const string sChaveRegistro = "Software\\appTIIE2";
+
+        /// <summary>
+        /// Creates the settings the program reads, with their defaults, when they are missing: the
+        /// data folder ("Path") and the language (1 Portuguese).
+        /// </summary>
+        private void existRegistry()
+        {
+            if (readRegistry("Path") == null)
+                saveRegistry("Path", System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "appTIIE2"));
+            if (readRegistry("LanguageNumberTIIE") == null)
+                saveRegistry("LanguageNumberTIIE", "1");
+        }
+
+        private string readRegistry(string key)
+        {
+            using (RegistryKey myKey = Registry.CurrentUser.OpenSubKey(sChaveRegistro))
+                return myKey == null ? null : myKey.GetValue(key) as string;
+        }
+
+        private void saveRegistry(string key, string value)
+        {
+            using (RegistryKey myKey = Registry.CurrentUser.CreateSubKey(sChaveRegistro))
+                myKey.SetValue(key, value);
         }
         /* --------------------------------------------------------------------------------- */
         private int CheckTheSerialPorts() // returns: 0 not found, otherwise the equipment model found

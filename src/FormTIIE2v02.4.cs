@@ -36,14 +36,12 @@ namespace appTIIE2
                 // Valor 2, equivale as duas partes das alterações da tela
                 int iCaminhoProtocolo = 2;
 
-                // Verifica a existência da pasta "TIIE2"
-                if (!Directory.Exists(readRegistry("Path") + "\\TIIE2"))
-                    Directory.CreateDirectory(readRegistry("Path") + "\\TIIE2");
+                // Verifica a existência da pasta "TIIE"
+                if (!Directory.Exists(readRegistry("Path") + "\\TIIE"))
+                    Directory.CreateDirectory(readRegistry("Path") + "\\TIIE");
 
                 // Gerar o arquivo de log
                 string sFile = readRegistry("Path") + "\\TIIE\\TIIETxView.txt";
-                // The log is written under TIIE, but the folder that gets created is TIIE2. If
-                // TIIE does not exist, WriteAllText throws and nothing is sent.
                 StreamWriter fileView;
 
                 // Limpa o texto no arquivo
@@ -186,11 +184,10 @@ namespace appTIIE2
 
 
                 // Sucesso - iria voltar o response de tudo
-                if (bVerifyPack[0] || bVerifyPack[1])
+                if (bVerifyPack[0] && bVerifyPack[1])
                 {
 
-                    // Success is reported if either frame was accepted. Because frame 11 is only
-                    // sent after frame 1, this comes down to frame 1 being accepted.
+                    // Success is reported only when both frames were accepted.
                     spSucess.Play();
 
                     string sMsg01 = mTR("TransmissaoSucesso");
@@ -506,6 +503,42 @@ namespace appTIIE2
             dr[5] = tempBinValue;
 
             return dr;
+        }
+        #endregion
+
+        #region Reverte_CasasDecimais
+        /// <summary>
+        /// The raw number times the step of its decimal places, the reverse of makeLogRecordToTX:
+        /// 1234 with 2 gives 12.34.
+        /// </summary>
+        private decimal Reverte_CasasDecimais(string value, int decimalPlaces)
+        {
+            return Convert.ToDecimal(value) * dicCasasDecimais[decimalPlaces];
+        }
+        #endregion
+
+        #region makesAssemblyGlobalProtocol
+        /// <summary>
+        /// Writes the frame "200, iNumFrame, n, data, crc, 128" on mySerialPort, opening it if it is
+        /// closed. The data are each TXValue of dtValues in iLineNumbersForExtraction bytes, least
+        /// significant first.
+        /// </summary>
+        private void makesAssemblyGlobalProtocol(int iModoTransmissao, int iNumFrame, DataTable dtValues, int iLineNumbersForExtraction)
+        {
+            Array.Clear(byteTX, 0, 250);
+            int iIndex = 3;
+            foreach (DataRow row in dtValues.Rows)
+                for (int iByte = 0; iByte < iLineNumbersForExtraction; iByte++)
+                    byteTX[iIndex++] = (Convert.ToInt32(row["TXValue"]) >> (8 * iByte)) & 0xFF;
+            byteTX[0] = 200;
+            byteTX[1] = iNumFrame;
+            byteTX[2] = iIndex - 3;
+            byteTX[iIndex] = CalcCRC(byteTX, iIndex);
+            byteTX[iIndex + 1] = 128;
+
+            if (!mySerialPort.IsOpen)
+                mySerialPort.Open();
+            mySerialPort.Write(Array.ConvertAll(byteTX, Convert.ToByte), 0, iIndex + 2);
         }
         #endregion
 

@@ -520,7 +520,7 @@ namespace appTIIE2
 				num++,
 				"",
 				" ",
-				"   - " + mTR("DiferencialMaisAlarme1"),
+				"   - " + mTR("DiferencialMaisAlarme2"),
 				nudDIFPlus_AL2.Value.ToString() + "C°"
 			});
 
@@ -538,7 +538,7 @@ namespace appTIIE2
 				num++,
 				"",
 				" ",
-				"   - " + mTR("DiferencialMenosAlarme1"),
+				"   - " + mTR("DiferencialMenosAlarme2"),
 				nudDIFLess_AL2.Value.ToString() + "C°"
 			});
 
@@ -1468,6 +1468,23 @@ namespace appTIIE2
 			// entirely on iTimeout.
 			Thread.Sleep(iTimeout);
 			return num;
+		}
+
+		/// <summary>
+		/// Checks the reply with ClassModule's routine. On a good frame with an even number of data
+		/// bytes its values, two bytes a value and least significant first, go to sBufferIn.
+		/// </summary>
+		private int VerificaPacote(byte[] buffer, int header, int count)
+		{
+			int iResult = cm.VerificaPacote(buffer, header, count);
+			if (iResult == 1 && buffer[2] % 2 == 0)
+				ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(buffer, 2).CopyTo(sBufferIn);
+			return iResult;
+		}
+
+		private int CalcCRC(int[] frame, int count)
+		{
+			return cm.CalcCRC(frame, count);
 		}
 	}
 }

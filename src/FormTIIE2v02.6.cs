@@ -109,6 +109,8 @@ namespace appTIIE2
                 // password low byte, CRC of the first 6 bytes, end marker 128.
                 byteTX[0] = 200;
                 byteTX[1] = 107;
+                iCommand = 107;
+                iLineNumbersForExtraction = 1;
                 byteTX[2] = 3;
                 byteTX[3] = iEquipamento;
                 byteTX[4] = highByte;

@@ -729,5 +729,22 @@ namespace appTIIE2
             return checkTheID;
         }
 
+        /// <summary>
+        /// Shows in the identification panel what the identification stored while a device is
+        /// identified, and a placeholder otherwise.
+        /// </summary>
+        private void makeIdentificationPanel()
+        {
+            string sVazio = ". . .";
+            DataRow myRow = dtEquipments.Rows.Find(cm.IEquipment);
+            lblHardware.Text = !bAlreadyIdentified ? sVazio : myRow == null ? cm.IEquipment.ToString() : myRow["name"].ToString();
+            lblDataCalibragem.Text = bAlreadyIdentified ? cm.DCalibragem.ToShortDateString() : sVazio;
+            lblVersaoFirmware.Text = bAlreadyIdentified ? cm.SVersaoFirmware : sVazio;
+            lblVersaoHardware.Text = bAlreadyIdentified ? cm.SVersaoHardware : sVazio;
+            lblNumeroSerie.Text = bAlreadyIdentified ? cm.INumeroSerie.ToString() : sVazio;
+            lblCodigoProduto.Text = bAlreadyIdentified ? string.Concat(cm.IArrayOpcoes) : sVazio;
+            lblVersaoSoftware.Text = bAlreadyIdentified ? cm.SVersaoSoftware : sVazio;
+        }
+
     }
 }
