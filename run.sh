@@ -13,7 +13,7 @@ case "${1:-}" in
 test)
     dotnet build tests/appTIIE2.Tests
     HOME="$work" MONO_REGISTRY_PATH="$work/registry" xvfb-run -a -s "-screen 0 1400x900x24" \
-        dotnet test tests/appTIIE2.Tests --no-build --logger "trx;LogFileName=results.trx" ;;
+        dotnet test tests/appTIIE2.Tests --no-build --logger "trx;LogFileName=results.trx" "${@:2}" ;;
 start)
     dotnet build src
     python3 stubs/tiie2_device.py &

@@ -75,6 +75,7 @@ namespace appTIIE2.Tests
         readonly System.Windows.Forms.Timer tmrResposta = new System.Windows.Forms.Timer { Interval = 50 };
         readonly Queue<Action<Form>> respostas;
         public readonly List<string> Mensagens = new List<string>();
+        bool bRespondendo;
 
         public Dialogos(params Action<Form>[] respostas)
         {
@@ -94,8 +95,13 @@ namespace appTIIE2.Tests
                 Mensagens.Add((string)texto.GetValue(dialogo));
                 dialogo.Close();
             }
-            else if (respostas.Count > 0)
-                respostas.Dequeue()(dialogo);
+            else if (!bRespondendo && respostas.Count > 0)
+            {
+                // Posted, so that a message box that the answer opens finds this timer free.
+                bRespondendo = true;
+                Action<Form> resposta = respostas.Dequeue();
+                dialogo.BeginInvoke((Action)(() => { resposta(dialogo); bRespondendo = false; }));
+            }
         }
 
         /// <summary>Fills the named text boxes of a dialog and clicks its button.</summary>
