@@ -735,15 +735,20 @@ namespace appTIIE2
         /// </summary>
         private void makeIdentificationPanel()
         {
-            string sVazio = ". . .";
+            if (!bAlreadyIdentified)
+            {
+                foreach (Label lblValor in new[] { lblHardware, lblDataCalibragem, lblVersaoFirmware, lblVersaoHardware, lblNumeroSerie, lblCodigoProduto, lblVersaoSoftware })
+                    lblValor.Text = ". . .";
+                return;
+            }
             DataRow myRow = dtEquipments.Rows.Find(cm.IEquipment);
-            lblHardware.Text = !bAlreadyIdentified ? sVazio : myRow == null ? cm.IEquipment.ToString() : myRow["name"].ToString();
-            lblDataCalibragem.Text = bAlreadyIdentified ? cm.DCalibragem.ToShortDateString() : sVazio;
-            lblVersaoFirmware.Text = bAlreadyIdentified ? cm.SVersaoFirmware : sVazio;
-            lblVersaoHardware.Text = bAlreadyIdentified ? cm.SVersaoHardware : sVazio;
-            lblNumeroSerie.Text = bAlreadyIdentified ? cm.INumeroSerie.ToString() : sVazio;
-            lblCodigoProduto.Text = bAlreadyIdentified ? string.Concat(cm.IArrayOpcoes) : sVazio;
-            lblVersaoSoftware.Text = bAlreadyIdentified ? cm.SVersaoSoftware : sVazio;
+            lblHardware.Text = myRow == null ? cm.IEquipment.ToString() : myRow["name"].ToString();
+            lblDataCalibragem.Text = cm.DCalibragem.ToShortDateString();
+            lblVersaoFirmware.Text = cm.SVersaoFirmware;
+            lblVersaoHardware.Text = cm.SVersaoHardware;
+            lblNumeroSerie.Text = cm.INumeroSerie.ToString();
+            lblCodigoProduto.Text = string.Concat(cm.IArrayOpcoes);
+            lblVersaoSoftware.Text = cm.SVersaoSoftware;
         }
 
     }

@@ -71,6 +71,8 @@ namespace appTIIE2.Tests
         public void Fechar_EVisaoDeDepuracao()
         {
             FormTIIE2v02 form = Tela.Abrir();
+            // The key reaches the form's handler from any control.
+            Assert.True(form.KeyPreview);
             KeyEventArgs teclas = new KeyEventArgs(Keys.F3 | Keys.Control | Keys.Alt);
             form.Chamar("FormTIIE2v02_KeyDown", form, teclas);
             Assert.True(form.Campo<ListBox>("lstPorts").Visible);
