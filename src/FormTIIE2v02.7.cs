@@ -82,7 +82,7 @@ namespace appTIIE2
                                 // bit 0, and Substring(8, 8) is its low byte. A nonzero word with
                                 // a zero low byte has only high-byte bits set, and is reported as
                                 // retained and needing a reset.
-                                if ((sBufferIn[2] != "0") && (Convert.ToInt16(sBits.Substring(8, 8)) == 0))
+                                if ((sBufferIn[2] != "0") && (Convert.ToInt16(sBits.Substring(8, 8), 2) == 0))
                                 {
                                     txtResult.Text += (System.Environment.NewLine);
                                     txtResult.Text += (" - " + mTR("CondicoesFalhas") + " ").PadRight(60, '.') + ": " + mTR("Retido") + " | ";
@@ -91,7 +91,7 @@ namespace appTIIE2
                                 // Low-byte fault bits are listed one by one. For example, a word
                                 // of 5 sets indexes 15 and 13, giving sensor read failure and
                                 // short to VCC. Bit 5 (index 10) has no entry.
-                                if ((sBufferIn[2] != "0") && (Convert.ToInt16(sBits.Substring(8, 8)) != 0))
+                                if ((sBufferIn[2] != "0") && (Convert.ToInt16(sBits.Substring(8, 8), 2) != 0))
                                 {
                                     txtResult.Text += (Environment.NewLine);
                                     txtResult.Text += (" - " + mTR("CondicoesFalhas") + " ").PadRight(60, '.') + ": " + System.Environment.NewLine;
@@ -124,8 +124,10 @@ namespace appTIIE2
                                 }
 
                                 // The low-byte test reads sBits as the alarm block left it when
-                                // sBufferIn[5] is nonzero, otherwise as the fault word.
-                                if (sBufferIn[4] != "0" && (Convert.ToInt16(sBits.Substring(8, 8)) == 0))
+                                // sBufferIn[5] is nonzero, otherwise as the fault word. It is taken
+                                // once here, before the timing blocks replace sBits.
+                                int iByteBaixo = Convert.ToInt16(sBits.Substring(8, 8), 2);
+                                if (sBufferIn[4] != "0" && (iByteBaixo == 0))
                                 {
                                     txtResult.Text += (Environment.NewLine);
                                     // This word is padded to 8 digits only, so index 7 is bit 0
@@ -140,10 +142,10 @@ namespace appTIIE2
                                     if (sBits.Substring(2, 1) == "1") { txtResult.Text += ("   - " + mTR("GrandezaMenorAlarme2") + Environment.NewLine); }
                                 }
 
-                                // This uses the same sBits test as the block above, but with the
+                                // This uses the same low-byte test as the block above, but with the
                                 // opposite outcome, so at most one of the two timing sections can
-                                // appear for the same sBits.
-                                if (sBufferIn[6] != "0" && (Convert.ToInt16(sBits.Substring(8, 8)) != 0))
+                                // appear in one read.
+                                if (sBufferIn[6] != "0" && (iByteBaixo != 0))
                                 {
                                     txtResult.Text += (Environment.NewLine);
                                     sBits = Convert.ToString(Convert.ToInt16(sBufferIn[6]), 2).PadLeft(8, '0');

@@ -36,6 +36,32 @@ namespace appTIIE2.Tests
         }
 
         [Fact]
+        public void LerStatus_BitsAltosDoByteBaixoEContagensAparecemSemErro()
+        {
+            string status = LerStatus("--faults 64 --alarms 64 --release 2");
+            Assert.Contains("   - Falha de configuração do CI RTD", status);
+            Assert.Contains("   - Relé do alarme 1 acionado por falha do sensor", status);
+            Assert.Contains("   - Alarme 2 em contagem", status);
+            Assert.DoesNotContain("Contagem do tempo de acionamento", status);
+
+            status = LerStatus("--activation 4 --release 2");
+            Assert.Contains("Contagem do tempo de acionamento dos alarmes", status);
+            Assert.Contains("   - Diferencial maior do alarme 1 em contagem", status);
+        }
+
+        static string LerStatus(string estado)
+        {
+            using (new Dialogos())
+            using (new Dispositivo(estado))
+            using (FormTIIE2v02 form = Tela.Abrir())
+            {
+                Tela.EsperarDispositivo(form);
+                form.Chamar("tsbStatusRun_Click", form, EventArgs.Empty);
+                return form.Campo<TextBox>("txtResult").Text;
+            }
+        }
+
+        [Fact]
         public void Resets_LimpamOQuePedemEOStatusELidoDeNovo()
         {
             using (new Dialogos())
