@@ -112,7 +112,7 @@ namespace appTIIE2
                 iCommand = 107;
                 iLineNumbersForExtraction = 1;
                 byteTX[2] = 3;
-                byteTX[3] = iEquipamento;
+                byteTX[3] = EQUIPMENT;
                 byteTX[4] = highByte;
                 byteTX[5] = lowByte;
                 byteTX[6] = Convert.ToByte(CalcCRC(byteTX, 6));
@@ -309,9 +309,11 @@ namespace appTIIE2
             cmbSaidaCorrente.SelectedIndex = selectedIndex;
 
             // Only the first cmbVCS entry is text that needs translating. The remaining entries
-            // keep their position.
+            // keep their position, and the saved index is put back.
+            selectedIndex = cmbVCS.SelectedIndex;
             cmbVCS.Items.RemoveAt(0);
             cmbVCS.Items.Insert(0, mTR("Automatico"));
+            cmbVCS.SelectedIndex = selectedIndex;
 
             selectedIndex = cmbParidade.SelectedIndex;
             cmbParidade.Items.Clear();
@@ -461,10 +463,11 @@ namespace appTIIE2
                     }
                     // Both packets are marked as verified and the file source flag is set, so
                     // btnRX_Click takes its data from the lists just filled and not from the
-                    // serial port.
+                    // serial port. The header's identification is stored first.
                     bVerifyPack[0] = true;
                     bVerifyPack[1] = true;
                     iTransmissionOrFile = 2;
+                    CheckTheIdentification();
                     btnRX_Click(sender, e);
                 }
             }

@@ -692,17 +692,17 @@ namespace appTIIE2
 
         private int CheckTheIdentification()
         {
-            // Returns 1 when the reply belongs to the selected equipment code and its fields were
-            // stored, 0 otherwise. On a code mismatch nothing is assigned, so fields from an
+            // Returns 1 when the file's header belongs to this form's equipment code (EQUIPMENT)
+            // and its fields were stored, 0 otherwise. On a code mismatch nothing is assigned, so fields from an
             // earlier identification stay as they were.
             int checkTheID = 0;
 
             //## Verifica se escolheu o CODIGO certo
-            if (Convert.ToInt16(listDataToRead03[0]) == iEquipamento)
+            if (Convert.ToInt16(listDataToRead03[0]) == EQUIPMENT)
             {
                 // Inside the outer branch this test is always false: the outer condition already
-                // requires listDataToRead03[0] to equal iEquipamento.
-                if (iEquipamento != Convert.ToInt16(listDataToRead03[0]))
+                // requires listDataToRead03[0] to equal EQUIPMENT.
+                if (EQUIPMENT != Convert.ToInt16(listDataToRead03[0]))
                 {
                     sMsg = "     " + mTR("NaoConfere"); 
                     MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);

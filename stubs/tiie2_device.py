@@ -60,7 +60,7 @@ def answer(command, data):
         return reply(2, words(group1))
     if command == 21:
         return reply(21, list(group11))
-    if command == 107 and len(data) == 3:
+    if command == 107 and len(data) == 3 and data[0] == 84:
         group1[4] = data[1] << 8 | data[2]
         return reply(107, data)
     if command == 0x68:

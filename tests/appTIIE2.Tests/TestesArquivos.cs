@@ -53,12 +53,16 @@ namespace appTIIE2.Tests
         }
 
         [Fact]
-        public void Imprimir_OhRelatorioRecebeOsValoresDasPaginas()
+        public void Imprimir_OhRelatorioRecebeOsValoresDasPaginasEAIdentificacaoDoArquivo()
         {
             FormReportParametrizacaoTIIE_01 relatorio = null;
-            using (new Dialogos(f => { relatorio = (FormReportParametrizacaoTIIE_01)f; f.Close(); }))
+            string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".TI2");
+            File.WriteAllLines(arquivo, new[] { "84", "15/03/2024", "1.3", "1.1", "123456", "01001" }.Concat(Enumerable.Repeat("0", 39)));
+            using (new Dialogos(Dialogos.Arquivo(arquivo), f => { relatorio = (FormReportParametrizacaoTIIE_01)f; f.Close(); }))
             using (FormTIIE2v02 form = Tela.Abrir())
             {
+                form.Chamar("miFileOpen_Click", form.Campo<ToolStripMenuItem>("miFileOpen"), EventArgs.Empty);
+                Assert.Equal("01001", form.Campo<Label>("lblCodigoProduto").Text);
                 form.Campo<NumericUpDown>("nudDIFPlus_AL2").Value = 12.3m;
                 form.Campo<NumericUpDown>("nudDIFLess_AL2").Value = 4.5m;
                 form.Chamar("miFilePrint_Click", form, EventArgs.Empty);
@@ -67,6 +71,9 @@ namespace appTIIE2.Tests
                 Assert.Contains("   - Diferencial + alarme 2=12,3C°", linhas);
                 Assert.Contains("   - Diferencial - alarme 2=4,5C°", linhas);
                 Assert.Equal(1, relatorio.ILanguage);
+                Assert.Equal(new DateTime(2024, 3, 15), relatorio.DCalibragem);
+                Assert.Equal("1.3", relatorio.SVersaoFirmware);
+                Assert.Equal(123456, relatorio.INumeroSerie);
             }
         }
     }
