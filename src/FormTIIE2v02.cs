@@ -693,8 +693,8 @@ namespace appTIIE2
         private int CheckTheIdentification()
         {
             // Returns 1 when the file's header belongs to this form's equipment code (EQUIPMENT)
-            // and its fields were stored, 0 otherwise. On a code mismatch nothing is assigned, so fields from an
-            // earlier identification stay as they were.
+            // and its fields were stored, 0 otherwise. On a code mismatch nothing is assigned, so
+            // fields from an earlier identification stay as they were.
             int checkTheID = 0;
 
             //## Verifica se escolheu o CODIGO certo
