@@ -279,10 +279,10 @@ namespace appTIIE2
             mTS(rdbLRAOffAL2, "", "Automatico", "");
             mTS(rdbLRAOffFault, "", "Automatico", "");
             mTS(rdbLAR_I1AL1, "", "Inversa", "");
-            mTS(rdbLAR_I1AL1, "", "Inversa", "");
+            mTS(rdbLAR_I1AL2, "", "Inversa", "");
             mTS(rdbLAR_I1Fault, "", "Inversa", "");
             mTS(rdbLAR_N0AL1, "", "Normal", "");
-            mTS(rdbLAR_N0AL1, "", "Normal", "");
+            mTS(rdbLAR_N0AL2, "", "Normal", "");
             mTS(rdbLAR_N0Fault, "", "Normal", "");
             mTS(rdbLossSensorOn1, "", "Ativado", "");
             mTS(rdbLossSensorOn2, "", "Ativado", "");

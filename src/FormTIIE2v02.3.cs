@@ -167,6 +167,8 @@ namespace appTIIE2
         Int32 sizeLenght = 0;
 
         mySerialPort.PortName = sPort;
+        bVerifyPack[0] = false;
+        bVerifyPack[1] = false;
         try
         {
           // The loop counter "i" is shared by all steps of the exchange. Both the "continue" after
@@ -191,7 +193,7 @@ namespace appTIIE2
               catch (Exception er)
               {
                 cm.Make_Exception_Log_Save("makeConnectionTX()", er.ToString());
-                return iConfirmation;
+                break;
               }
 
               // Localiza o fim do pacote
@@ -271,8 +273,8 @@ namespace appTIIE2
                   sBuffer = new byte[0];
                   extractedData.Clear();
 
-                  // Both flags must be set. They are only ever set to true here, so a flag left
-                  // over from an earlier read also counts.
+                  // Both flags must be set. They are cleared when the exchange starts, so only
+                  // this exchange's packets count.
                   if (bVerifyPack[0] && bVerifyPack[1])
                     iConfirmation = 21;
                 }
@@ -429,7 +431,7 @@ namespace appTIIE2
               nudOffsetSaidaCorrente.Increment = 0.001M;
               nudOffsetSaidaCorrente.DecimalPlaces = 3;
               nudOffsetSaidaCorrente.Maximum = 1;
-              nudOffsetSaidaCorrente.Minimum = 0;
+              nudOffsetSaidaCorrente.Minimum = -0.999M;
 
               previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[1]);
               dPart01 = ((previousReceivedValue >= 1) && (previousReceivedValue <= 2000)) ? (decimal)previousReceivedValue : (decimal)1000;

@@ -23,6 +23,7 @@ namespace appTIIE2
             oPasswordForm.SSenha = sPasswordSave;
             oPasswordForm.IPasswordSize = 4;
             oPasswordForm.ShowDialog();
+            oPasswordForm.Dispose();
             if (oPasswordForm.DialogResult == DialogResult.OK)
                 spSucess.Play();
             else
@@ -30,6 +31,7 @@ namespace appTIIE2
 
             // Cursor do mouse em modo de espera
             Cursor.Current = Cursors.WaitCursor;
+            StreamWriter fileView = null;
 
             try
             {
@@ -42,12 +44,11 @@ namespace appTIIE2
 
                 // Gerar o arquivo de log
                 string sFile = readRegistry("Path") + "\\TIIE\\TIIETxView.txt";
-                StreamWriter fileView;
 
                 // Limpa o texto no arquivo
                 File.WriteAllText(sFile, string.Empty);
                 // The file is emptied first and then opened for appending, so each run's log holds
-                // only that run. The writer is closed only on the success path.
+                // only that run. The writer is closed on the success path and in the catch.
                 fileView = new StreamWriter(sFile, true);
 
 
@@ -206,6 +207,8 @@ namespace appTIIE2
             }
             catch (Exception ex)
             {
+                if (fileView != null)
+                    fileView.Close();
                 String sProblema = "     " + mTR("Corrompido") + ex.ToString();
                 string sCuidado = mTR("Atencao");
                 MessageBox.Show(sProblema, sCuidado, MessageBoxButtons.OK, MessageBoxIcon.Warning);

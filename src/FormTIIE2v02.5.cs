@@ -458,7 +458,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
-				nudHA_AL1.Value.ToString() + "C°"
+				nudHA_AL1.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -467,7 +467,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
-				nudHA_AL2.Value.ToString() + "C°"
+				nudHA_AL2.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -485,7 +485,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
-				nudSPA_AL1.Value.ToString() + "C°"
+				nudSPA_AL1.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -494,7 +494,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
-				nudSPA_AL2.Value.ToString() + "C°"
+				nudSPA_AL2.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -512,7 +512,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("DiferencialMaisAlarme1"),
-				nudDIFPlus_AL1.Value.ToString() + "C°"
+				nudDIFPlus_AL1.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -521,7 +521,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("DiferencialMaisAlarme2"),
-				nudDIFPlus_AL2.Value.ToString() + "C°"
+				nudDIFPlus_AL2.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -530,7 +530,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("DiferencialMenosAlarme1"),
-				nudDIFLess_AL1.Value.ToString() + "C°"
+				nudDIFLess_AL1.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]
@@ -539,7 +539,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   - " + mTR("DiferencialMenosAlarme2"),
-				nudDIFLess_AL2.Value.ToString() + "C°"
+				nudDIFLess_AL2.Value.ToString() + "°C"
 			});
 
 			dataTable.Rows.Add(new object[]

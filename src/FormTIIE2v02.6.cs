@@ -132,8 +132,9 @@ namespace appTIIE2
                 }
                 catch (Exception)
                 {
-                    // If the port fails to open or write, the handler ends with no message and no
+                    // If the port fails to open or write, the handler tells so and ends with no
                     // retry.
+                    MessageBox.Show("     " + mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 

@@ -719,7 +719,7 @@ namespace appTIIE2
                 sVersaoHardware = listDataToRead03[3];
 
                 //## serie
-                iNumeroSerie = Convert.ToInt32(listDataToRead03[4]);
+                iNumeroSerie = Convert.ToInt64(listDataToRead03[4]);
 
                 //## codigo interno
                 lblCodigoProduto.Text = listDataToRead03[5].ToString();

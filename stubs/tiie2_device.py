@@ -5,9 +5,9 @@ Neither the device nor its driver can be had here. This plugs a pseudo-terminal 
 /dev/ttyUSB0 (or --port), registers it as the driver does, under the SERIALCOMM key of the
 local machine's registry that Mono keeps in files ($MONO_REGISTRY_PATH or /etc/mono/registry),
 and answers the program's frames "start, command, n, data, crc, 128" from its own state:
-identification, groups 1 and 11 as last written, the password, the status words and
-temperatures given on its command line, and the resets. SIGTERM or Ctrl+C unplugs it: the link
-and the registry value are removed.
+identification, groups 1 and 11 as last written (group 11 at first as given on its command
+line), the password, the status words and temperatures given on its command line, and the
+resets. SIGTERM or Ctrl+C unplugs it: the link and the registry value are removed.
 """
 import argparse, os, pty, select, signal, sys, tty
 
@@ -20,6 +20,7 @@ ap.add_argument("--faults", type=int, default=0, help="fault word")
 ap.add_argument("--alarms", type=int, default=0, help="alarm word")
 ap.add_argument("--activation", type=int, default=0, help="activation-delay bits")
 ap.add_argument("--release", type=int, default=0, help="release-delay bits")
+ap.add_argument("--group11", type=int, nargs="*", help="group 11 values (none: command 21 is answered with no data)")
 args = ap.parse_args()
 
 # Group 1: sensor offset, current offset, range minimum and maximum, password, activation and
@@ -27,7 +28,7 @@ args = ap.parse_args()
 group1 = [1005, 1250, 1900, 3500, 1234, 10, 20, 30, 40, 2800, 2900, 15, 25, 50, 60, 70, 90]
 # Group 11: output type, speed, address, protocol, parity, protection, relay logics, alarm
 # enables, alarm logics, reset logics, alarm on sensor loss.
-group11 = [4, 6, 1, 1, 0, 0, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0]
+group11 = [4, 6, 1, 1, 0, 0, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0] if args.group11 is None else args.group11
 status = {"max": args.max, "min": args.min, "faults": args.faults, "temp": args.temp,
           "activation": args.activation, "alarms": args.alarms, "release": args.release}
 # Equipment, calibration 15/03/2024, firmware 1.3, hardware 1.1, software 2.0, serial 123456, options.

@@ -26,6 +26,9 @@ namespace appTIIE2.Tests
                 string[] linhas = File.ReadAllLines(arquivo);
                 Assert.Equal(10 + 17 + 18, linhas.Length);
                 Assert.Equal("84", linhas[0]);
+                // A current offset below zero, -0.005 mA, as a device may hold it.
+                linhas[11] = "995";
+                File.WriteAllLines(arquivo, linhas);
 
                 setPoint.Value = 0m;
                 saida.SelectedIndex = 3;
@@ -34,6 +37,7 @@ namespace appTIIE2.Tests
                 Assert.Equal(42.5m, setPoint.Value);
                 Assert.Equal(1, saida.SelectedIndex);
                 Assert.True(form.Campo<RadioButton>("rdbLRAOnFault").Checked);
+                Assert.Equal(-0.005m, form.Campo<NumericUpDown>("nudOffsetSaidaCorrente").Value);
             }
         }
 
@@ -68,8 +72,8 @@ namespace appTIIE2.Tests
                 form.Chamar("miFilePrint_Click", form, EventArgs.Empty);
 
                 string[] linhas = relatorio.DT.Rows.Cast<System.Data.DataRow>().Select(r => r["Descricao"] + "=" + r["Valor"]).ToArray();
-                Assert.Contains("   - Diferencial + alarme 2=12,3C°", linhas);
-                Assert.Contains("   - Diferencial - alarme 2=4,5C°", linhas);
+                Assert.Contains("   - Diferencial + alarme 2=12,3°C", linhas);
+                Assert.Contains("   - Diferencial - alarme 2=4,5°C", linhas);
                 Assert.Equal(1, relatorio.ILanguage);
                 Assert.Equal(new DateTime(2024, 3, 15), relatorio.DCalibragem);
                 Assert.Equal("1.3", relatorio.SVersaoFirmware);

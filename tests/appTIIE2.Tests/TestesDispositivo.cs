@@ -40,18 +40,30 @@ namespace appTIIE2.Tests
         public void Receber_MostraOsAjustesDoDispositivoEGravaAVisao()
         {
             using (Dialogos dialogos = new Dialogos())
-            using (new Dispositivo())
             using (FormTIIE2v02 form = Tela.Abrir())
             {
-                Tela.EsperarDispositivo(form);
-                form.Campo<NumericUpDown>("nudSPA_AL1").Value = 50m;
-                form.Campo<RadioButton>("rdbDNP").Checked = true;
+                NumericUpDown setPoint = form.Campo<NumericUpDown>("nudSPA_AL1");
+                using (new Dispositivo())
+                {
+                    Tela.EsperarDispositivo(form);
+                    setPoint.Value = 50m;
+                    form.Campo<RadioButton>("rdbDNP").Checked = true;
 
-                form.Chamar("btnRX_Click", form.Campo<ToolStripButton>("btnRX"), EventArgs.Empty);
-                Assert.Equal(80.0m, form.Campo<NumericUpDown>("nudSPA_AL1").Value);
-                Assert.True(form.Campo<RadioButton>("rdbMDB").Checked);
-                Assert.Equal("Dados recebidos com sucesso.", dialogos.Mensagens.Last().Trim());
-                Assert.Contains("Report Package #2", File.ReadAllText(Tela.Pasta(form) + "/TIIE/TIIRxView.txt"));
+                    form.Chamar("btnRX_Click", form.Campo<ToolStripButton>("btnRX"), EventArgs.Empty);
+                    Assert.Equal(80.0m, setPoint.Value);
+                    Assert.True(form.Campo<RadioButton>("rdbMDB").Checked);
+                    Assert.Equal("Dados recebidos com sucesso.", dialogos.Mensagens.Last().Trim());
+                    Assert.Contains("Report Package #2", File.ReadAllText(Tela.Pasta(form) + "/TIIE/TIIRxView.txt"));
+                }
+
+                // The device, in its place before the window sees it gone, now answers group 11
+                // with no data: the earlier read's group 11 is not shown with its group 1.
+                setPoint.Value = 50m;
+                int iMensagens = dialogos.Mensagens.Count;
+                using (new Dispositivo("--group11"))
+                    form.Chamar("btnRX_Click", form.Campo<ToolStripButton>("btnRX"), EventArgs.Empty);
+                Assert.Equal(iMensagens, dialogos.Mensagens.Count);
+                Assert.Equal(50m, setPoint.Value);
             }
         }
 
@@ -60,30 +72,38 @@ namespace appTIIE2.Tests
         {
             using (Dialogos dialogos = new Dialogos(
                 Dialogos.Preencher("btnOK", "txtSenha", "9999"), Dialogos.Preencher("btnCancelar"),
-                Dialogos.Preencher("btnOK", "txtSenha", "1234")))
-            using (new Dispositivo())
+                Dialogos.Preencher("btnOK", "txtSenha", "1234"), Dialogos.Preencher("btnOK", "txtSenha", "1234")))
             using (FormTIIE2v02 form = Tela.Abrir())
             {
-                Tela.EsperarDispositivo(form);
-                NumericUpDown setPoint = form.Campo<NumericUpDown>("nudSPA_AL1");
-                ToolStripButton receber = form.Campo<ToolStripButton>("btnRX");
-                setPoint.Value = 55.5m;
-                form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex = 2;
+                using (new Dispositivo())
+                {
+                    Tela.EsperarDispositivo(form);
+                    NumericUpDown setPoint = form.Campo<NumericUpDown>("nudSPA_AL1");
+                    ToolStripButton receber = form.Campo<ToolStripButton>("btnRX");
+                    setPoint.Value = 55.5m;
+                    form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex = 2;
 
-                form.Chamar("btnTX_Click", form, EventArgs.Empty);
-                Assert.Equal("Senha incorreta.", dialogos.Mensagens.Last());
-                form.Chamar("btnRX_Click", receber, EventArgs.Empty);
-                Assert.Equal(80.0m, setPoint.Value);
+                    form.Chamar("btnTX_Click", form, EventArgs.Empty);
+                    Assert.Equal("Senha incorreta.", dialogos.Mensagens.Last());
+                    form.Chamar("btnRX_Click", receber, EventArgs.Empty);
+                    Assert.Equal(80.0m, setPoint.Value);
 
-                setPoint.Value = 55.5m;
-                form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex = 2;
+                    setPoint.Value = 55.5m;
+                    form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex = 2;
+                    form.Chamar("btnTX_Click", form, EventArgs.Empty);
+                    Assert.Equal("Transmissão realizada com sucesso.", dialogos.Mensagens.Last());
+                    Assert.True(File.Exists(Tela.Pasta(form) + "/TIIE/TIIETxView.txt"));
+                    setPoint.Value = 0m;
+                    form.Chamar("btnRX_Click", receber, EventArgs.Empty);
+                    Assert.Equal(55.5m, setPoint.Value);
+                    Assert.Equal(2, form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex);
+                }
+
+                // A send that fails on the port still closes its log.
+                Tela.Esperar(() => !form.Campo<bool>("bDataLoaded"));
                 form.Chamar("btnTX_Click", form, EventArgs.Empty);
-                Assert.Equal("Transmissão realizada com sucesso.", dialogos.Mensagens.Last());
-                Assert.True(File.Exists(Tela.Pasta(form) + "/TIIE/TIIETxView.txt"));
-                setPoint.Value = 0m;
-                form.Chamar("btnRX_Click", receber, EventArgs.Empty);
-                Assert.Equal(55.5m, setPoint.Value);
-                Assert.Equal(2, form.Campo<ComboBox>("cmbSaidaCorrente").SelectedIndex);
+                Assert.StartsWith("     Falha (dados corrompidos): ", dialogos.Mensagens.Last());
+                Assert.Contains("Report Package #1", File.ReadAllText(Tela.Pasta(form) + "/TIIE/TIIETxView.txt"));
             }
         }
 
