@@ -23,13 +23,13 @@ namespace appTIIE2
 			dataTable.Columns.Add("Descricao", typeof(string));
 			dataTable.Columns.Add("Valor", typeof(string));
 			// IDs come from this running counter, so inserting a row renumbers every row after it.
-			int num = 0;
-			 // text is shared by many rows and is never reset between them. If neither radio
+			int iLinha = 0;
+			 // sValor is shared by many rows and is never reset between them. If neither radio
 			 // button of a pair is checked, a row repeats the previous row's value.
-			 string text = string.Empty;
+			string sValor = string.Empty;
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				"",
 				mTR("ConfiguracaoSaidaCorrente"),
@@ -37,50 +37,40 @@ namespace appTIIE2
 			});
 			 // If no item is selected, SelectedIndex is -1 and the value cell stays empty. Index
 			 // order must follow the combo box items: 0 is 0–1 mA through 4 is 4–20 mA.
-			 string text2 = "";
-			bool flag = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 0;
-			bool flag2 = flag;
-			if (flag2)
+			string sTipoSaida = "";
+			if (cmbSaidaCorrente.SelectedIndex == 0)
 			{
-				text2 = mTR("Saida0a1mA");
+				sTipoSaida = mTR("Saida0a1mA");
 			}
-			bool flag3 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 1;
-			bool flag4 = flag3;
-			if (flag4)
+			if (cmbSaidaCorrente.SelectedIndex == 1)
 			{
-				text2 = mTR("Saida0a5mA");
+				sTipoSaida = mTR("Saida0a5mA");
 			}
-			bool flag5 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 2;
-			bool flag6 = flag5;
-			if (flag6)
+			if (cmbSaidaCorrente.SelectedIndex == 2)
 			{
-				text2 = mTR("Saida0a10mA");
+				sTipoSaida = mTR("Saida0a10mA");
 			}
-			bool flag7 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 3;
-			bool flag8 = flag7;
-			if (flag8)
+			if (cmbSaidaCorrente.SelectedIndex == 3)
 			{
-				text2 = mTR("Saida0a20mA");
+				sTipoSaida = mTR("Saida0a20mA");
 			}
-			bool flag9 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 4;
-			bool flag10 = flag9;
-			if (flag10)
+			if (cmbSaidaCorrente.SelectedIndex == 4)
 			{
-				text2 = mTR("Saida4a20mA");
+				sTipoSaida = mTR("Saida4a20mA");
 			}
 			// Subparametro is a single space on detail rows and empty on section headers. This is
 			// what tells the two kinds of row apart.
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("TipoSaidaCorrente"),
-				text2
+				sTipoSaida
 			});
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("RangeCorrente") + " - " + mTR("Maxima"),
@@ -88,7 +78,7 @@ namespace appTIIE2
 			});
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("RangeCorrente") + " - " + mTR("Minima"),
@@ -96,7 +86,7 @@ namespace appTIIE2
 			});
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("OffsetLeituraSensor"),
@@ -104,7 +94,7 @@ namespace appTIIE2
 			});
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("OffsetSaidaCorrente"),
@@ -113,7 +103,7 @@ namespace appTIIE2
 			// This all-blank row is a spacer between sections of the report.
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"",
@@ -122,7 +112,7 @@ namespace appTIIE2
 			
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				"",
 				mTR("ConfiguraAcionamentoReles"),
@@ -131,7 +121,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("HabilitaAlarme"),
@@ -140,258 +130,214 @@ namespace appTIIE2
 
 			// Each pair of radio buttons is checked in order, so if both were checked the second
 			// one's text would win.
-			bool flag31 = Convert.ToBoolean(rdbOnAL1SEN1.Checked);
-			bool flag32 = flag31;
-			if (flag32)
+			if (rdbOnAL1SEN1.Checked)
 			{
-				text = mTR("Habilitado");
+				sValor = mTR("Habilitado");
 			}
-			bool flag33 = Convert.ToBoolean(rdbOffAL1SEN1.Checked);
-			bool flag34 = flag33;
-			if (flag34)
+			if (rdbOffAL1SEN1.Checked)
 			{
-				text = mTR("Desabilitado");
+				sValor = mTR("Desabilitado");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("FuncaoAlarme1"),
-				text
+				sValor
 			});
 
-			bool flag35 = Convert.ToBoolean(rdbOnAL1SEN2.Checked);
-			bool flag36 = flag35;
-			if (flag36)
+			if (rdbOnAL1SEN2.Checked)
 			{
-				text = mTR("Habilitado");
+				sValor = mTR("Habilitado");
 			}
-			bool flag37 = Convert.ToBoolean(rdbOffAL1SEN2.Checked);
-			bool flag38 = flag37;
-			if (flag38)
+			if (rdbOffAL1SEN2.Checked)
 			{
-				text = mTR("Desabilitado");
+				sValor = mTR("Desabilitado");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("FuncaoAlarme2"),
-				text
+				sValor
 			});
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("LogicaAcionamentoAlarmes"),
 				""
 			});
 
-			bool flag39 = Convert.ToInt32(cmbLAA_AL1.SelectedIndex) == 0;
-			bool flag40 = flag39;
-			if (flag40)
+			if (cmbLAA_AL1.SelectedIndex == 0)
 			{
-				text = mTR("Descida");
+				sValor = mTR("Descida");
 			}
-			bool flag41 = Convert.ToInt32(cmbLAA_AL1.SelectedIndex) == 1;
-			bool flag42 = flag41;
-			if (flag42)
+			if (cmbLAA_AL1.SelectedIndex == 1)
 			{
-				text = mTR("Subida");
+				sValor = mTR("Subida");
 			}
-			bool flag43 = Convert.ToInt32(cmbLAA_AL1.SelectedIndex) == 2;
-			bool flag44 = flag43;
-			if (flag44)
+			if (cmbLAA_AL1.SelectedIndex == 2)
 			{
-				text = mTR("Diferencial");
+				sValor = mTR("Diferencial");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("AcionamentoAlarme1"),
-				text
+				sValor
 			});
 
-			bool flag45 = Convert.ToInt32(cmbLAA_AL2.SelectedIndex) == 0;
-			bool flag46 = flag45;
-			if (flag46)
+			if (cmbLAA_AL2.SelectedIndex == 0)
 			{
-				text = mTR("Descida");
+				sValor = mTR("Descida");
 			}
-			bool flag47 = Convert.ToInt32(cmbLAA_AL2.SelectedIndex) == 1;
-			bool flag48 = flag47;
-			if (flag48)
+			if (cmbLAA_AL2.SelectedIndex == 1)
 			{
-				text = mTR("Subida");
+				sValor = mTR("Subida");
 			}
-			bool flag49 = Convert.ToInt32(cmbLAA_AL2.SelectedIndex) == 2;
-			bool flag50 = flag49;
-			if (flag50)
+			if (cmbLAA_AL2.SelectedIndex == 2)
 			{
-				text = mTR("Diferencial");
+				sValor = mTR("Diferencial");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("AcionamentoAlarme2"),
-				text
+				sValor
 			});
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("LogicaRetornoAlarmes"),
 				""
 			});
 
-			bool flag51 = Convert.ToBoolean(rdbLRAOnAL1.Checked);
-			bool flag52 = flag51;
-			if (flag52)
+			if (rdbLRAOnAL1.Checked)
 			{
-				text = mTR("Manual");
+				sValor = mTR("Manual");
 			}
-			bool flag53 = Convert.ToBoolean(rdbLRAOffAL1.Checked);
-			bool flag54 = flag53;
-			if (flag54)
+			if (rdbLRAOffAL1.Checked)
 			{
-				text = mTR("Automatico");
+				sValor = mTR("Automatico");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
-				text
+				sValor
 			});
 
-			bool flag55 = Convert.ToBoolean(rdbLRAOnAL2.Checked);
-			bool flag56 = flag55;
-			if (flag56)
+			if (rdbLRAOnAL2.Checked)
 			{
-				text = mTR("Manual");
+				sValor = mTR("Manual");
 			}
-			bool flag57 = Convert.ToBoolean(rdbLRAOffAL2.Checked);
-			bool flag58 = flag57;
-			if (flag58)
+			if (rdbLRAOffAL2.Checked)
 			{
-				text = mTR("Automatico");
+				sValor = mTR("Automatico");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
-				text
+				sValor
 			});
 
-			bool flag59 = Convert.ToBoolean(rdbLRAOnFault.Checked);
-			bool flag60 = flag59;
-			if (flag60)
+			if (rdbLRAOnFault.Checked)
 			{
-				text = mTR("Manual");
+				sValor = mTR("Manual");
 			}
-			bool flag61 = Convert.ToBoolean(rdbLRAOffFault.Checked);
-			bool flag62 = flag61;
-			if (flag62)
+			if (rdbLRAOffFault.Checked)
 			{
-				text = mTR("Automatico");
+				sValor = mTR("Automatico");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Falha"),
-				text
+				sValor
 			});
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("LogicaAcionamentoReles"),
 				""
 			});
 
-			bool flag63 = Convert.ToBoolean(rdbLAR_I1AL1.Checked);
-			bool flag64 = flag63;
-			if (flag64)
+			if (rdbLAR_I1AL1.Checked)
 			{
-				text = mTR("Inversa");
+				sValor = mTR("Inversa");
 			}
-			bool flag65 = Convert.ToBoolean(rdbLAR_N0AL1.Checked);
-			bool flag66 = flag65;
-			if (flag66)
+			if (rdbLAR_N0AL1.Checked)
 			{
-				text = mTR("Normal");
+				sValor = mTR("Normal");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("ReleAlarme1"),
-				text
+				sValor
 			});
 
-			bool flag67 = Convert.ToBoolean(rdbLAR_I1AL2.Checked);
-			bool flag68 = flag67;
-			if (flag68)
+			if (rdbLAR_I1AL2.Checked)
 			{
-				text = mTR("Inversa");
+				sValor = mTR("Inversa");
 			}
-			bool flag69 = Convert.ToBoolean(rdbLAR_N0AL2.Checked);
-			bool flag70 = flag69;
-			if (flag70)
+			if (rdbLAR_N0AL2.Checked)
 			{
-				text = mTR("Normal");
+				sValor = mTR("Normal");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("ReleAlarme2"),
-				text
+				sValor
 			});
 
-			bool flag71 = Convert.ToBoolean(rdbLAR_I1Fault.Checked);
-			bool flag72 = flag71;
-			if (flag72)
+			if (rdbLAR_I1Fault.Checked)
 			{
-				text = mTR("Inversa");
+				sValor = mTR("Inversa");
 			}
-			bool flag73 = Convert.ToBoolean(rdbLAR_N0Fault.Checked);
-			bool flag74 = flag73;
-			if (flag74)
+			if (rdbLAR_N0Fault.Checked)
 			{
-				text = mTR("Normal");
+				sValor = mTR("Normal");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("ReleFalha"),
-				text
+				sValor
 			});
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("TempoRetardoAcionamentoAlarmes"),
@@ -400,7 +346,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
@@ -409,7 +355,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
@@ -418,7 +364,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("TempoRetardoDesligamentoAlarmes"),
@@ -427,7 +373,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
@@ -436,7 +382,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
@@ -445,7 +391,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("HistereseAlarmes"),
@@ -454,7 +400,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
@@ -463,7 +409,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
@@ -472,7 +418,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("SetPointAlarmes"),
@@ -481,7 +427,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
@@ -490,7 +436,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
@@ -499,7 +445,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("DiferencialAcionamento"),
@@ -508,7 +454,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("DiferencialMaisAlarme1"),
@@ -517,7 +463,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("DiferencialMaisAlarme2"),
@@ -526,7 +472,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("DiferencialMenosAlarme1"),
@@ -535,7 +481,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("DiferencialMenosAlarme2"),
@@ -544,59 +490,51 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("AtivacaoAlarmePorPerdaSensor"),
 				""
 			});
 
-			bool flag75 = Convert.ToBoolean(rdbLossSensorOn1.Checked);
-			bool flag76 = flag75;
-			if (flag76)
+			if (rdbLossSensorOn1.Checked)
 			{
-				text = mTR("Ativado");
+				sValor = mTR("Ativado");
 			}
-			bool flag77 = Convert.ToBoolean(rdbLossSensorOff1.Checked);
-			bool flag78 = flag77;
-			if (flag78)
+			if (rdbLossSensorOff1.Checked)
 			{
-				text = mTR("Desativado");
+				sValor = mTR("Desativado");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 1",
-				text
+				sValor
 			});
 
-			bool flag79 = Convert.ToBoolean(rdbLossSensorOn2.Checked);
-			bool flag80 = flag79;
-			if (flag80)
+			if (rdbLossSensorOn2.Checked)
 			{
-				text = mTR("Ativado");
+				sValor = mTR("Ativado");
 			}
-			bool flag81 = Convert.ToBoolean(rdbLossSensorOff2.Checked);
-			bool flag82 = flag81;
-			if (flag82)
+			if (rdbLossSensorOff2.Checked)
 			{
-				text = mTR("Desativado");
+				sValor = mTR("Desativado");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   - " + mTR("Alarme") + " 2",
-				text
+				sValor
 			});
 
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"",
@@ -605,7 +543,7 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				"",
 				mTR("ConfiguracaoRS485"),
@@ -614,126 +552,102 @@ namespace appTIIE2
 
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("ProtocoloComunicacao"),
-				(Convert.ToBoolean(rdbDNP.Checked) ? "DNP3.0" : "MODBUS")
+				(rdbDNP.Checked ? "DNP3.0" : "MODBUS")
 			});
 			 // Index 0 means automatic baud rate. Indexes 1 to 6 map in order to 2400, 4800, 9600,
 			 // 19200, 38400 and 57600 bps. Any other index leaves the cell empty.
-			 string text111 = "";
-			bool flag112 = Convert.ToInt32(cmbVCS.SelectedIndex) == 0;
-			bool flag113 = flag112;
-			if (flag113)
+			string sVelocidade = "";
+			if (cmbVCS.SelectedIndex == 0)
 			{
-				text111 = mTR("Automatico");
+				sVelocidade = mTR("Automatico");
 			}
-			bool flag114 = Convert.ToInt32(cmbVCS.SelectedIndex) == 1;
-			bool flag115 = flag114;
-			if (flag115)
+			if (cmbVCS.SelectedIndex == 1)
 			{
-				text111 = "2400 bps";
+				sVelocidade = "2400 bps";
 			}
-			bool flag116 = Convert.ToInt32(cmbVCS.SelectedIndex) == 2;
-			bool flag117 = flag116;
-			if (flag117)
+			if (cmbVCS.SelectedIndex == 2)
 			{
-				text111 = "4800 bps";
+				sVelocidade = "4800 bps";
 			}
-			bool flag118 = Convert.ToInt32(cmbVCS.SelectedIndex) == 3;
-			bool flag119 = flag118;
-			if (flag119)
+			if (cmbVCS.SelectedIndex == 3)
 			{
-				text111 = "9600 bps";
+				sVelocidade = "9600 bps";
 			}
-			bool flag120 = Convert.ToInt32(cmbVCS.SelectedIndex) == 4;
-			bool flag121 = flag120;
-			if (flag121)
+			if (cmbVCS.SelectedIndex == 4)
 			{
-				text111 = "19200 bps";
+				sVelocidade = "19200 bps";
 			}
-			bool flag122 = Convert.ToInt32(cmbVCS.SelectedIndex) == 5;
-			bool flag123 = flag122;
-			if (flag123)
+			if (cmbVCS.SelectedIndex == 5)
 			{
-				text111 = "38400 bps";
+				sVelocidade = "38400 bps";
 			}
-			bool flag124 = Convert.ToInt32(cmbVCS.SelectedIndex) == 6;
-			bool flag125 = flag124;
-			if (flag125)
+			if (cmbVCS.SelectedIndex == 6)
 			{
-				text111 = "57600 bps";
+				sVelocidade = "57600 bps";
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("VelocidadeComunicacaoSerial"),
-				text111
+				sVelocidade
 			});
-			 string text112 = "";
-			bool flag126 = Convert.ToBoolean(rdbPCAPOn.Checked);
-			bool flag127 = flag126;
-			if (flag127)
+			string sProtecao = "";
+			if (rdbPCAPOn.Checked)
 			{
-				text112 = mTR("Habilitado");
+				sProtecao = mTR("Habilitado");
 			}
-			bool flag128 = Convert.ToBoolean(rdbPCAPOff.Checked);
-			bool flag129 = flag128;
-			if (flag129)
+			if (rdbPCAPOff.Checked)
 			{
-				text112 = mTR("Desabilitado");
+				sProtecao = mTR("Desabilitado");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("ProtecaoContraAlteracaoParametros"),
-				text112
+				sProtecao
 			});
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("EnderecoRedeSerial"),
 				nudERS.Value.ToString()
 			});
 			 // Parity indexes are 0 none, 1 even and 2 odd, matching the combo box order.
-			 string text113 = "";
-			bool flag130 = Convert.ToInt32(cmbParidade.SelectedIndex) == 0;
-			bool flag131 = flag130;
-			if (flag131)
+			string sParidade = "";
+			if (cmbParidade.SelectedIndex == 0)
 			{
-				text113 = mTR("Nenhuma");
+				sParidade = mTR("Nenhuma");
 			}
-			bool flag132 = Convert.ToInt32(cmbParidade.SelectedIndex) == 1;
-			bool flag133 = flag132;
-			if (flag133)
+			if (cmbParidade.SelectedIndex == 1)
 			{
-				text113 = mTR("Par");
+				sParidade = mTR("Par");
 			}
-			bool flag134 = Convert.ToInt32(cmbParidade.SelectedIndex) == 2;
-			bool flag135 = flag134;
-			if (flag135)
+			if (cmbParidade.SelectedIndex == 2)
 			{
-				text113 = mTR("Impar");
+				sParidade = mTR("Impar");
 			}
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("ParidadeProtocoloComunicacao"),
-				text113
+				sParidade
 			});
 			// The password reminder text is copied into the report exactly as typed.
 			dataTable.Rows.Add(new object[]
 			{
-				num++,
+				iLinha++,
 				"",
 				" ",
 				"   " + mTR("LembreteSenha"),
@@ -763,36 +677,26 @@ namespace appTIIE2
 				"Configuração da Saída de Corrente",
 				""
 			});
-			 string text = "";
-			bool flag = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 0;
-			bool flag2 = flag;
-			if (flag2)
+			string sTipoSaida = "";
+			if (cmbSaidaCorrente.SelectedIndex == 0)
 			{
-				text = mTR("Saida0a1mA");
+				sTipoSaida = mTR("Saida0a1mA");
 			}
-			bool flag3 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 1;
-			bool flag4 = flag3;
-			if (flag4)
+			if (cmbSaidaCorrente.SelectedIndex == 1)
 			{
-				text = mTR("Saida0a5mA");
+				sTipoSaida = mTR("Saida0a5mA");
 			}
-			bool flag5 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 2;
-			bool flag6 = flag5;
-			if (flag6)
+			if (cmbSaidaCorrente.SelectedIndex == 2)
 			{
-				text = mTR("Saida0a10mA");
+				sTipoSaida = mTR("Saida0a10mA");
 			}
-			bool flag7 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 3;
-			bool flag8 = flag7;
-			if (flag8)
+			if (cmbSaidaCorrente.SelectedIndex == 3)
 			{
-				text = mTR("Saida0a20mA");
+				sTipoSaida = mTR("Saida0a20mA");
 			}
-			bool flag9 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 4;
-			bool flag10 = flag9;
-			if (flag10)
+			if (cmbSaidaCorrente.SelectedIndex == 4)
 			{
-				text = mTR("Saida4a20mA");
+				sTipoSaida = mTR("Saida4a20mA");
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -800,7 +704,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Tipo de Saídas analógicas",
-				text
+				sTipoSaida
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -859,50 +763,36 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Protocolo de comunicação",
-				(Convert.ToBoolean(rdbDNP.Checked) ? "DNP3.0" : "MODBUS")
+				(rdbDNP.Checked ? "DNP3.0" : "MODBUS")
 			});
-			 string text58 = "";
-			bool flag59 = Convert.ToInt32(cmbVCS.SelectedIndex) == 0;
-			bool flag60 = flag59;
-			if (flag60)
+			string sVelocidade = "";
+			if (cmbVCS.SelectedIndex == 0)
 			{
-				text58 = mTR("Automatico");
+				sVelocidade = mTR("Automatico");
 			}
-			bool flag61 = Convert.ToInt32(cmbVCS.SelectedIndex) == 1;
-			bool flag62 = flag61;
-			if (flag62)
+			if (cmbVCS.SelectedIndex == 1)
 			{
-				text58 = "2400 bps";
+				sVelocidade = "2400 bps";
 			}
-			bool flag63 = Convert.ToInt32(cmbVCS.SelectedIndex) == 2;
-			bool flag64 = flag63;
-			if (flag64)
+			if (cmbVCS.SelectedIndex == 2)
 			{
-				text58 = "4800 bps";
+				sVelocidade = "4800 bps";
 			}
-			bool flag65 = Convert.ToInt32(cmbVCS.SelectedIndex) == 3;
-			bool flag66 = flag65;
-			if (flag66)
+			if (cmbVCS.SelectedIndex == 3)
 			{
-				text58 = "9600 bps";
+				sVelocidade = "9600 bps";
 			}
-			bool flag67 = Convert.ToInt32(cmbVCS.SelectedIndex) == 4;
-			bool flag68 = flag67;
-			if (flag68)
+			if (cmbVCS.SelectedIndex == 4)
 			{
-				text58 = "19200 bps";
+				sVelocidade = "19200 bps";
 			}
-			bool flag69 = Convert.ToInt32(cmbVCS.SelectedIndex) == 5;
-			bool flag70 = flag69;
-			if (flag70)
+			if (cmbVCS.SelectedIndex == 5)
 			{
-				text58 = "38400 bps";
+				sVelocidade = "38400 bps";
 			}
-			bool flag71 = Convert.ToInt32(cmbVCS.SelectedIndex) == 6;
-			bool flag72 = flag71;
-			if (flag72)
+			if (cmbVCS.SelectedIndex == 6)
 			{
-				text58 = "57600 bps";
+				sVelocidade = "57600 bps";
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -910,22 +800,18 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Velocidade da Comunicação Serial",
-				text58
+				sVelocidade
 			});
 			 // This uses its own variable with an empty default, so an unchecked pair gives an
 			 // empty cell rather than a value carried over from another row.
-			 string text59 = "";
-			bool flag73 = Convert.ToBoolean(rdbPCAPOn.Checked);
-			bool flag74 = flag73;
-			if (flag74)
+			string sProtecao = "";
+			if (rdbPCAPOn.Checked)
 			{
-				text59 = "Habilitado";
+				sProtecao = "Habilitado";
 			}
-			bool flag75 = Convert.ToBoolean(rdbPCAPOff.Checked);
-			bool flag76 = flag75;
-			if (flag76)
+			if (rdbPCAPOff.Checked)
 			{
-				text59 = "Desabilitado";
+				sProtecao = "Desabilitado";
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -933,7 +819,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Proteção Contra Alteração de Parâmetros",
-				text59
+				sProtecao
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -943,24 +829,18 @@ namespace appTIIE2
 				"   Endereço de Rede Serial.",
 				nudERS.Value.ToString()
 			});
-			 string text60 = "";
-			bool flag77 = Convert.ToInt32(cmbParidade.SelectedIndex) == 0;
-			bool flag78 = flag77;
-			if (flag78)
+			string sParidade = "";
+			if (cmbParidade.SelectedIndex == 0)
 			{
-				text60 = mTR("Nenhuma");
+				sParidade = mTR("Nenhuma");
 			}
-			bool flag79 = Convert.ToInt32(cmbParidade.SelectedIndex) == 1;
-			bool flag80 = flag79;
-			if (flag80)
+			if (cmbParidade.SelectedIndex == 1)
 			{
-				text60 = mTR("Par");
+				sParidade = mTR("Par");
 			}
-			bool flag81 = Convert.ToInt32(cmbParidade.SelectedIndex) == 2;
-			bool flag82 = flag81;
-			if (flag82)
+			if (cmbParidade.SelectedIndex == 2)
 			{
-				text60 = mTR("Impar");
+				sParidade = mTR("Impar");
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -968,7 +848,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Paridade no protocolo de comunicação",
-				text60
+				sParidade
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -1002,36 +882,26 @@ namespace appTIIE2
 				"Configuração da Saída de Corrente",
 				""
 			});
-			 string text = "";
-			bool flag = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 0;
-			bool flag2 = flag;
-			if (flag2)
+			string sTipoSaida = "";
+			if (cmbSaidaCorrente.SelectedIndex == 0)
 			{
-				text = mTR("Saida0a1mA");
+				sTipoSaida = mTR("Saida0a1mA");
 			}
-			bool flag3 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 1;
-			bool flag4 = flag3;
-			if (flag4)
+			if (cmbSaidaCorrente.SelectedIndex == 1)
 			{
-				text = mTR("Saida0a5mA");
+				sTipoSaida = mTR("Saida0a5mA");
 			}
-			bool flag5 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 2;
-			bool flag6 = flag5;
-			if (flag6)
+			if (cmbSaidaCorrente.SelectedIndex == 2)
 			{
-				text = mTR("Saida0a10mA");
+				sTipoSaida = mTR("Saida0a10mA");
 			}
-			bool flag7 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 3;
-			bool flag8 = flag7;
-			if (flag8)
+			if (cmbSaidaCorrente.SelectedIndex == 3)
 			{
-				text = mTR("Saida0a20mA");
+				sTipoSaida = mTR("Saida0a20mA");
 			}
-			bool flag9 = Convert.ToInt32(cmbSaidaCorrente.SelectedIndex) == 4;
-			bool flag10 = flag9;
-			if (flag10)
+			if (cmbSaidaCorrente.SelectedIndex == 4)
 			{
-				text = mTR("Saida4a20mA");
+				sTipoSaida = mTR("Saida4a20mA");
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -1039,7 +909,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Tipo de Saídas analógicas",
-				text
+				sTipoSaida
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -1098,50 +968,36 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Protocolo de comunicação",
-				(Convert.ToBoolean(rdbDNP.Checked) ? "DNP3.0" : "MODBUS")
+				(rdbDNP.Checked ? "DNP3.0" : "MODBUS")
 			});
-			 string text59 = "";
-			bool flag59 = Convert.ToInt32(cmbVCS.SelectedIndex) == 0;
-			bool flag60 = flag59;
-			if (flag60)
+			string sVelocidade = "";
+			if (cmbVCS.SelectedIndex == 0)
 			{
-				text59 = mTR("Automatico");
+				sVelocidade = mTR("Automatico");
 			}
-			bool flag61 = Convert.ToInt32(cmbVCS.SelectedIndex) == 1;
-			bool flag62 = flag61;
-			if (flag62)
+			if (cmbVCS.SelectedIndex == 1)
 			{
-				text59 = "2400 bps";
+				sVelocidade = "2400 bps";
 			}
-			bool flag63 = Convert.ToInt32(cmbVCS.SelectedIndex) == 2;
-			bool flag64 = flag63;
-			if (flag64)
+			if (cmbVCS.SelectedIndex == 2)
 			{
-				text59 = "4800 bps";
+				sVelocidade = "4800 bps";
 			}
-			bool flag65 = Convert.ToInt32(cmbVCS.SelectedIndex) == 3;
-			bool flag66 = flag65;
-			if (flag66)
+			if (cmbVCS.SelectedIndex == 3)
 			{
-				text59 = "9600 bps";
+				sVelocidade = "9600 bps";
 			}
-			bool flag67 = Convert.ToInt32(cmbVCS.SelectedIndex) == 4;
-			bool flag68 = flag67;
-			if (flag68)
+			if (cmbVCS.SelectedIndex == 4)
 			{
-				text59 = "19200 bps";
+				sVelocidade = "19200 bps";
 			}
-			bool flag69 = Convert.ToInt32(cmbVCS.SelectedIndex) == 5;
-			bool flag70 = flag69;
-			if (flag70)
+			if (cmbVCS.SelectedIndex == 5)
 			{
-				text59 = "38400 bps";
+				sVelocidade = "38400 bps";
 			}
-			bool flag71 = Convert.ToInt32(cmbVCS.SelectedIndex) == 6;
-			bool flag72 = flag71;
-			if (flag72)
+			if (cmbVCS.SelectedIndex == 6)
 			{
-				text59 = "57600 bps";
+				sVelocidade = "57600 bps";
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -1149,20 +1005,16 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Velocidade da Comunicação Serial",
-				text59
+				sVelocidade
 			});
-			 string text60 = "";
-			bool flag73 = Convert.ToBoolean(rdbPCAPOn.Checked);
-			bool flag74 = flag73;
-			if (flag74)
+			string sProtecao = "";
+			if (rdbPCAPOn.Checked)
 			{
-				text60 = "Habilitado";
+				sProtecao = "Habilitado";
 			}
-			bool flag75 = Convert.ToBoolean(rdbPCAPOff.Checked);
-			bool flag76 = flag75;
-			if (flag76)
+			if (rdbPCAPOff.Checked)
 			{
-				text60 = "Desabilitado";
+				sProtecao = "Desabilitado";
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -1170,7 +1022,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Proteção Contra Alteração de Parâmetros",
-				text60
+				sProtecao
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -1180,24 +1032,18 @@ namespace appTIIE2
 				"   Endereço de Rede Serial.",
 				nudERS.Value.ToString()
 			});
-			 string text61 = "";
-			bool flag77 = Convert.ToInt32(cmbParidade.SelectedIndex) == 0;
-			bool flag78 = flag77;
-			if (flag78)
+			string sParidade = "";
+			if (cmbParidade.SelectedIndex == 0)
 			{
-				text61 = mTR("Nenhuma");
+				sParidade = mTR("Nenhuma");
 			}
-			bool flag79 = Convert.ToInt32(cmbParidade.SelectedIndex) == 1;
-			bool flag80 = flag79;
-			if (flag80)
+			if (cmbParidade.SelectedIndex == 1)
 			{
-				text61 = mTR("Par");
+				sParidade = mTR("Par");
 			}
-			bool flag81 = Convert.ToInt32(cmbParidade.SelectedIndex) == 2;
-			bool flag82 = flag81;
-			if (flag82)
+			if (cmbParidade.SelectedIndex == 2)
 			{
-				text61 = mTR("Impar");
+				sParidade = mTR("Impar");
 			}
 			dataTable.Rows.Add(new object[]
 			{
@@ -1205,7 +1051,7 @@ namespace appTIIE2
 				"",
 				" ",
 				"   Paridade no protocolo de comunicação",
-				text61
+				sParidade
 			});
 			dataTable.Rows.Add(new object[]
 			{
@@ -1226,7 +1072,7 @@ namespace appTIIE2
 		/// </summary>
 		private void doResertColor()
         {
-			Button button = (Controls.Find(dicMenuOfButton[iWhatButton].ToString(), true)[0] as Button);
+			Button button = Controls.Find(dicMenuOfButton[iWhatButton], true)[0] as Button;
 			button.Size = new Size(180, 40);
 			button.Image = Resources.ButtonBackground;
 			button.BackColor = Color.FromArgb(226, 228, 233);
@@ -1241,24 +1087,21 @@ namespace appTIIE2
 		{
 			foreach (Control control in Controls)
 			{
-				bool flag=control.Name==Name;
-				if (flag)
+				if (control.Name == Name)
 				{
 					// The cast result is used without a null check, so any direct child with this
 					// name must be a Button.
-					Button button = (control as Button);
+					Button button = control as Button;
 					// Color equality here includes alpha, so 255 is given explicitly. It matches
 					// the colour that Color.FromArgb(240, 240, 240) set in the MouseDown handlers.
-					bool flag2 = control.BackColor == Color.FromArgb(byte.MaxValue, 240, 240, 240);
-					if (flag2)
+					if (control.BackColor == Color.FromArgb(byte.MaxValue, 240, 240, 240))
 					{
 						button.Image = null;
 						button.FlatAppearance.MouseOverBackColor = Color.FromArgb(240, 240, 240);
 						// Only the first button keeps its top border at the button's own Y. The
 						// others are drawn one pixel higher, so each top border overlaps the
 						// bottom of the button above.
-						bool flag3 = button.Name == "btnPage01";
-						if (flag3)
+						if (button.Name == "btnPage01")
 						{
 							pbxButtonSideTopFix.Location = new Point(button.Location.X - 1, button.Location.Y);
 						}
@@ -1274,20 +1117,18 @@ namespace appTIIE2
 						// The page number is taken from the last two characters of the name, for
 						// example "btnPage03" gives 3. Button names must therefore end in two
 						// digits.
-						iWhatButton = Convert.ToInt16(button.Name.ToString().Substring(control.Name.Length - 2, 2));
+						iWhatButton = Convert.ToInt16(button.Name.Substring(control.Name.Length - 2, 2));
 					}
 					// A button still in the unselected colour only shows the hover border. The
 					// fixed border of the selected page is left where it is.
-					bool flag4 = control.BackColor == Color.FromArgb(byte.MaxValue, 226, 228, 233);
-					if (flag4)
+					if (control.BackColor == Color.FromArgb(byte.MaxValue, 226, 228, 233))
 					{
 						button.Image = Resources.ButtonBackground;
 						button.FlatAppearance.MouseOverBackColor = Color.FromArgb(226, 228, 233);
 						pbxButtonSideTop.Visible = true;
 						pbxButtonSideLeft.Visible = true;
 						pbxButtonSideBottom.Visible = true;
-						bool flag5 = button.Name == "btnPage01";
-						if (flag5)
+						if (button.Name == "btnPage01")
 						{
 							pbxButtonSideTop.Location = new Point(button.Location.X - 1, button.Location.Y);
 						}
@@ -1320,8 +1161,7 @@ namespace appTIIE2
 		{
 			// A click on the page that is already selected does nothing. This keeps doResertColor
 			// from restyling the button that should stay highlighted.
-			bool flag = iWhatButton == 1;
-			if (!flag)
+			if (iWhatButton != 1)
 			{
 				pnlSetupCurrent.BringToFront();				
 				btnPage01.Image = null;
@@ -1354,8 +1194,7 @@ namespace appTIIE2
 
         private void btnPage02_MouseDown(object sender, MouseEventArgs e)
         {
-			bool flag = iWhatButton == 2;
-			if (!flag)
+			if (iWhatButton != 2)
 			{
 				pnlSetupActivation.BringToFront();
 				btnPage02.Image = null;
@@ -1378,8 +1217,7 @@ namespace appTIIE2
 
         private void btnPage03_MouseDown(object sender, MouseEventArgs e)
         {
-			bool flag = iWhatButton == 3;
-			if (!flag)
+			if (iWhatButton != 3)
 			{
 				pnlSetupRS485.BringToFront();
 				btnPage03.Image = null;
@@ -1402,8 +1240,7 @@ namespace appTIIE2
 
         private void btnPage04_MouseDown(object sender, MouseEventArgs e)
         {
-			bool flag = iWhatButton == 4;
-			if (!flag)
+			if (iWhatButton != 4)
 			{
 				pnlStatus.BringToFront();
 				btnPage04.Image = null;
@@ -1431,7 +1268,7 @@ namespace appTIIE2
 		/// </summary>
 		public int DetectaIDProdutoComRetorno(int iValue)
 		{
-			int num = 0;
+			int iRetorno = 0;
 			// The buffer is cleared so bytes from an earlier, longer frame are not sent after this
 			// one. This needs byteTX to hold at least 250 elements.
 			Array.Clear(byteTX, 0, 250);
@@ -1446,8 +1283,7 @@ namespace appTIIE2
 			byteTX[4] = Convert.ToByte(CalcCRC(byteTX, 4));
 			byteTX[5] = 128;
 			// The port is opened on demand and is left open after the frame is sent.
-			bool flag = !mySerialPort.IsOpen;
-			if (flag)
+			if (!mySerialPort.IsOpen)
 			{
 				mySerialPort.Open();
 			}
@@ -1457,17 +1293,16 @@ namespace appTIIE2
 			{
 				bNumber[0] = Convert.ToByte(byteTX[i]);
 				mySerialPort.Write(bNumber, 0, 1);
-				bool flag2 = byteTX[i] == 128;
-				if (flag2)
+				if (byteTX[i] == 128)
 				{
-					num = 1;
+					iRetorno = 1;
 					break;
 				}
 			}
 			// This fixed pause gives the device time to answer. The length of the pause depends
 			// entirely on iTimeout.
 			Thread.Sleep(iTimeout);
-			return num;
+			return iRetorno;
 		}
 
 		/// <summary>
