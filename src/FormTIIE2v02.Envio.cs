@@ -255,17 +255,17 @@ namespace appTIIE2
                 iPlus = 1000;
                 // The two offsets get 1000 added so that values below zero, down to -1000 at the
                 // scaled precision, are still sent as non-negative numbers.
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudOffsetLeituraSensor.Value, nudOffsetLeituraSensor.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudOffsetLeituraSensor.Value, nudOffsetLeituraSensor.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 1000;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudOffsetSaidaCorrente.Value, nudOffsetSaidaCorrente.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudOffsetSaidaCorrente.Value, nudOffsetSaidaCorrente.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 2000;
                 // The range limits and alarm set points are sent with 2000 added instead of 1000.
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudRangeMinimo.Value, nudRangeMinimo.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudRangeMinimo.Value, nudRangeMinimo.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 2000;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudRangeMaximo.Value, nudRangeMaximo.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudRangeMaximo.Value, nudRangeMaximo.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 // REGISTRO SEM CÁLCULOS
 
@@ -280,39 +280,39 @@ namespace appTIIE2
                 dtValues.Rows.Add(makeLogRecordToTX(adValue, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudTRAA_AL1.Value, nudTRAA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudTRAA_AL1.Value, nudTRAA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudTRAA_AL2.Value, nudTRAA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudTRAA_AL2.Value, nudTRAA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudTRDA_AL1.Value, nudTRDA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudTRDA_AL1.Value, nudTRDA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudTRDA_AL2.Value, nudTRDA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudTRDA_AL2.Value, nudTRDA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 2000;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudSPA_AL1.Value, nudSPA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudSPA_AL1.Value, nudSPA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
                 iPlus = 2000;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudSPA_AL2.Value, nudSPA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudSPA_AL2.Value, nudSPA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudHA_AL1.Value, nudHA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudHA_AL1.Value, nudHA_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudHA_AL2.Value, nudHA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudHA_AL2.Value, nudHA_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudDIFPlus_AL1.Value, nudDIFPlus_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudDIFPlus_AL1.Value, nudDIFPlus_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudDIFPlus_AL2.Value, nudDIFPlus_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudDIFPlus_AL2.Value, nudDIFPlus_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudDIFLess_AL1.Value, nudDIFLess_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudDIFLess_AL1.Value, nudDIFLess_AL1.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)nudDIFLess_AL2.Value, nudDIFLess_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(nudDIFLess_AL2.Value, nudDIFLess_AL2.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
             }
 
             if (iPart == 11)
@@ -324,11 +324,11 @@ namespace appTIIE2
                 iDecimalPlaces = 0;
                 // SelectedIndex is -1 when nothing is selected. At iPlus 0 that gives a negative
                 // number, whose binary string is 32 bits wide rather than 8.
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)cmbSaidaCorrente.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbSaidaCorrente.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)cmbVCS.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbVCS.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
                 dtValues.Rows.Add(makeLogRecordToTX(nudERS.Value, nudERS.DecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
@@ -344,11 +344,11 @@ namespace appTIIE2
                 iPlus = 0;
                 iDecimalPlaces = 0;
                 // Parses the 8-character string as base 2. The result always fits in one byte.
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)cmbParidade.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbParidade.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 ResetVariavel();
                 if (rdbPCAPOn.Checked) b00 = "1";
@@ -357,7 +357,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -367,7 +367,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -377,7 +377,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -387,7 +387,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -397,7 +397,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -407,15 +407,15 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)cmbLAA_AL1.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbLAA_AL1.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)cmbLAA_AL2.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(cmbLAA_AL2.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -425,7 +425,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -435,7 +435,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -445,7 +445,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -455,7 +455,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
 
 
                 ResetVariavel();
@@ -465,7 +465,7 @@ namespace appTIIE2
 
                 iPlus = 0;
                 iDecimalPlaces = 0;
-                dtValues.Rows.Add(makeLogRecordToTX((decimal)Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
+                dtValues.Rows.Add(makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineNumbersForExtraction, dtValues));
             }
         }
         #endregion

@@ -172,7 +172,7 @@ namespace appTIIE2
         try
         {
           // The loop counter "i" is shared by all steps of the exchange. Both the "continue" after
-          // a step and the reset on line 218 change how many tries the next command gets.
+          // a step and the reset after command 2 change how many tries the next command gets.
           for (i = 0; i < 3; i++)
           {
             // A reply is read only when this returns 1. Any other result spends one of the tries
@@ -180,15 +180,15 @@ namespace appTIIE2
             if (cm.DetectaIDProdutoComRetorno(mySerialPort, iTimeout, iCommand, sizeLenght) == 1)
             {
               Int32 iBytes = 0;
-              byte[] sBuffer = new byte[iBytes];
+              byte[] buffer;
 
               try
               {
                 // The reply is taken as whatever is already in the input buffer at this moment. A
                 // packet that arrives late is read short.
                 iBytes = mySerialPort.BytesToRead;
-                sBuffer = new byte[iBytes];
-                mySerialPort.Read(sBuffer, 0, iBytes);
+                buffer = new byte[iBytes];
+                mySerialPort.Read(buffer, 0, iBytes);
               }
               catch (Exception er)
               {
@@ -197,19 +197,19 @@ namespace appTIIE2
               }
 
               // Localiza o fim do pacote
-              for (int p = 0; p < sBuffer.Length; p++)
+              for (int p = 0; p < buffer.Length; p++)
               {
                 // Byte 128 is treated as the end of the packet. iBytes is cut to include it, so
                 // any trailing bytes are not passed to the check. If no 128 appears, the whole
                 // buffer is checked.
-                if (sBuffer[p] == 128)
+                if (buffer[p] == 128)
                 {
                   iBytes = p + 1;
                   break;
                 }
               }
 
-              Int32 iVerify = cm.VerificaPacote(sBuffer, 210, iBytes);
+              Int32 iVerify = cm.VerificaPacote(buffer, 210, iBytes);
               if (iVerify == 1)
               {
                 if (iCommand == 0)
@@ -249,7 +249,7 @@ namespace appTIIE2
                   if (iCommand == 21) iLineNumbersForExtraction = 1;
 
                   // Command 2 extracts two lines and command 21 extracts one line.
-                  List<string> extractedData = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(sBuffer, iLineNumbersForExtraction);
+                  List<string> extractedData = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(buffer, iLineNumbersForExtraction);
 
                   if (iCommand == 2 && extractedData.Count != 0)
                   {
@@ -270,7 +270,7 @@ namespace appTIIE2
                     bVerifyPack[1] = true;
                   }
 
-                  sBuffer = new byte[0];
+                  buffer = new byte[0];
                   extractedData.Clear();
 
                   // Both flags must be set. They are cleared when the exchange starts, so only
@@ -308,7 +308,7 @@ namespace appTIIE2
 
           // Only the toolbar button named "btnRX" triggers a fresh serial read. Any other sender
           // uses the lists already filled.
-          if ((sender.GetType() == typeof(ToolStripButton)) && (((ToolStripButton)sender).Name.ToString() == "btnRX"))
+          if ((sender.GetType() == typeof(ToolStripButton)) && (((ToolStripButton)sender).Name == "btnRX"))
           {
             iCommand = 2;
             iLineNumbersForExtraction = 1;
@@ -325,10 +325,10 @@ namespace appTIIE2
           // When loading from a file, the first value in listDataToRead03 must be 84. Text that is
           // not a number throws a FormatException, and an empty list throws an
           // ArgumentOutOfRangeException.
-          if ((sender.GetType() == typeof(ToolStripMenuItem)) && (((ToolStripMenuItem)sender).Name.ToString() == "miFileOpen"))
+          if ((sender.GetType() == typeof(ToolStripMenuItem)) && (((ToolStripMenuItem)sender).Name == "miFileOpen"))
           {
             // No caso de recepção a partir de arquivo
-            if (Convert.ToInt16(listDataToRead03[0]) != 84)
+            if (Convert.ToInt16(listDataToRead03[0]) != EQUIPMENT)
             {
               spWidowsError.Play();
               sMsg = "     " + mTR("NaoEhPossivelContinuar") + "\n\n";
@@ -421,10 +421,10 @@ namespace appTIIE2
               // Each raw value is range-checked before display. A value outside the range is
               // replaced by a fixed default, so a bad field never pushes a control out of its
               // limits. Text that is not a 16-bit integer throws, though.
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[0]);
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[0]);
               // The raw value carries an offset of 1000. For example, 1005 gives "5", and the
               // out-of-range default of 1000 gives "0".
-              dPart01 = ((previousReceivedValue >= 1) && (previousReceivedValue <= 2000)) ? (decimal)previousReceivedValue : (decimal)1000;
+              dPart01 = ((previousReceivedValue >= 1) && (previousReceivedValue <= 2000)) ? previousReceivedValue : 1000;
               nudOffsetLeituraSensor.Value = Reverte_CasasDecimais((dPart01 - 1000).ToString(), 1);
 
               // NumericUpDown Offset Corrente
@@ -433,8 +433,8 @@ namespace appTIIE2
               nudOffsetSaidaCorrente.Maximum = 1;
               nudOffsetSaidaCorrente.Minimum = -0.999M;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[1]);
-              dPart01 = ((previousReceivedValue >= 1) && (previousReceivedValue <= 2000)) ? (decimal)previousReceivedValue : (decimal)1000;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[1]);
+              dPart01 = ((previousReceivedValue >= 1) && (previousReceivedValue <= 2000)) ? previousReceivedValue : 1000;
               nudOffsetSaidaCorrente.Value = Reverte_CasasDecimais((dPart01 - 1000).ToString(), 3);
 
               // NumericUpDown Range Mínimo
@@ -443,11 +443,11 @@ namespace appTIIE2
               nudRangeMinimo.Maximum = 849.9M;
               nudRangeMinimo.Minimum = -100.0M;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[2]);
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[2]);
               // The raw value carries an offset of 2000. The accepted span of 1000 to 10499 minus
               // 2000 gives -1000 to 8499, which matches the limits of -100.0 to 849.9 at one
               // decimal place.
-              dPart01 = ((previousReceivedValue >= 1000) && (previousReceivedValue <= 10499)) ? (decimal)previousReceivedValue : (decimal)2000;
+              dPart01 = ((previousReceivedValue >= 1000) && (previousReceivedValue <= 10499)) ? previousReceivedValue : 2000;
               nudRangeMinimo.Value = Reverte_CasasDecimais((dPart01 - 2000).ToString(), 1);
 
               // NumericUpDown Range Máximo
@@ -456,10 +456,9 @@ namespace appTIIE2
               nudRangeMaximo.Maximum = 850;
               nudRangeMaximo.Minimum = -99.9M;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[3]);
-              // The cast binds to 2000 alone, so the fallback is 4000. That becomes 2000 after the
-              // offset is removed.
-              dPart01 = ((previousReceivedValue >= 1001) && (previousReceivedValue <= 10500)) ? (decimal)previousReceivedValue : (decimal)2000 + 2000;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[3]);
+              // The fallback is 2000 + 2000 = 4000. That becomes 2000 after the offset is removed.
+              dPart01 = ((previousReceivedValue >= 1001) && (previousReceivedValue <= 10500)) ? previousReceivedValue : 2000 + 2000;
               nudRangeMaximo.Value = Reverte_CasasDecimais((dPart01 - 2000).ToString(), 1);
 
               // Senha
@@ -472,10 +471,10 @@ namespace appTIIE2
               nudTRAA_AL1.Maximum = 3000;
               nudTRAA_AL1.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[5]);
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[5]);
               // The alarm temperatures carry no offset. Values from 0 to 3000 pass through
               // unchanged, and anything else becomes 1200.
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? (decimal)previousReceivedValue : (decimal)1200;
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? previousReceivedValue : 1200;
               nudTRAA_AL1.Value = Reverte_CasasDecimais(dPart01.ToString(), 0);
 
               // NumericUpDown Temperatura de Acionamento Alarme 2
@@ -484,8 +483,8 @@ namespace appTIIE2
               nudTRAA_AL2.Maximum = 3000;
               nudTRAA_AL2.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[6]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? (decimal)previousReceivedValue : (decimal)1200;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[6]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? previousReceivedValue : 1200;
               nudTRAA_AL2.Value = Reverte_CasasDecimais(dPart01.ToString(), 0);
 
               // NumericUpDown Temperatura de Desativação Alarme 1
@@ -494,8 +493,8 @@ namespace appTIIE2
               nudTRDA_AL1.Maximum = 3000;
               nudTRDA_AL1.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[7]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? (decimal)previousReceivedValue : (decimal)1200;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[7]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? previousReceivedValue : 1200;
               nudTRDA_AL1.Value = Reverte_CasasDecimais(dPart01.ToString(), 0);
 
               // NumericUpDown Temperatura de Desativação Alarme 2
@@ -504,8 +503,8 @@ namespace appTIIE2
               nudTRDA_AL2.Maximum = 3000;
               nudTRDA_AL2.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[8]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? (decimal)previousReceivedValue : (decimal)1200;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[8]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 3000)) ? previousReceivedValue : 1200;
               nudTRDA_AL2.Value = Reverte_CasasDecimais(dPart01.ToString(), 0);
 
               // NumericUpDown Setpoint de Alarme 1
@@ -514,10 +513,10 @@ namespace appTIIE2
               nudSPA_AL1.Maximum = 850;
               nudSPA_AL1.Minimum = -40.0M;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[9]);
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[9]);
               // The fallback is 3500, which becomes 1500 after the offset. The lower bound of 1600
               // minus 2000 gives -400, matching the minimum of -40.0 at one decimal place.
-              dPart01 = ((previousReceivedValue >= 1600) && (previousReceivedValue <= 10500)) ? (decimal)previousReceivedValue : (decimal)2000 + 1500;
+              dPart01 = ((previousReceivedValue >= 1600) && (previousReceivedValue <= 10500)) ? previousReceivedValue : 2000 + 1500;
               nudSPA_AL1.Value = Reverte_CasasDecimais((dPart01 - 2000).ToString(), 1);
 
               // NumericUpDown Setpoint de Alarme 2
@@ -526,8 +525,8 @@ namespace appTIIE2
               nudSPA_AL2.Maximum = 850;
               nudSPA_AL2.Minimum = -40.0M;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[10]);
-              dPart01 = ((previousReceivedValue >= 1600) && (previousReceivedValue <= 10500)) ? (decimal)previousReceivedValue : (decimal)2000 + 1500;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[10]);
+              dPart01 = ((previousReceivedValue >= 1600) && (previousReceivedValue <= 10500)) ? previousReceivedValue : 2000 + 1500;
               nudSPA_AL2.Value = Reverte_CasasDecimais((dPart01 - 2000).ToString(), 1);
 
               // NumericUpDown Is.Head A1
@@ -536,8 +535,8 @@ namespace appTIIE2
               nudHA_AL1.Maximum = 200;
               nudHA_AL1.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[11]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 2000)) ? (decimal)previousReceivedValue : (decimal)100;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[11]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 2000)) ? previousReceivedValue : 100;
               nudHA_AL1.Value = Reverte_CasasDecimais(dPart01.ToString(), 1);
 
               // NumericUpDown Is.Head A2
@@ -546,8 +545,8 @@ namespace appTIIE2
               nudHA_AL2.Maximum = 200;
               nudHA_AL2.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[12]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 2000)) ? (decimal)previousReceivedValue : (decimal)100;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[12]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 2000)) ? previousReceivedValue : 100;
               nudHA_AL2.Value = Reverte_CasasDecimais(dPart01.ToString(), 1);
 
               // NumericUpDown Diferencial Plus A1
@@ -556,10 +555,10 @@ namespace appTIIE2
               nudDIFPlus_AL1.Maximum = 650;
               nudDIFPlus_AL1.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[13]);
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[13]);
               // Subtracting 0000 leaves the value unchanged. Values from 0 to 6500 are kept, and
               // anything else shows as 0.
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? (decimal)previousReceivedValue : (decimal)0000;
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? previousReceivedValue : 0000;
               nudDIFPlus_AL1.Value = Reverte_CasasDecimais((dPart01 - 0000).ToString(), 1);
 
               // NumericUpDown Diferencial Plus A2
@@ -568,8 +567,8 @@ namespace appTIIE2
               nudDIFPlus_AL2.Maximum = 650;
               nudDIFPlus_AL2.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[14]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? (decimal)previousReceivedValue : (decimal)0000;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[14]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? previousReceivedValue : 0000;
               nudDIFPlus_AL2.Value = Reverte_CasasDecimais((dPart01 - 0000).ToString(), 1);
 
               // NumericUpDown Diferencial Less A1
@@ -578,8 +577,8 @@ namespace appTIIE2
               nudDIFLess_AL1.Maximum = 650;
               nudDIFLess_AL1.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[15]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? (decimal)previousReceivedValue : (decimal)0000;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[15]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? previousReceivedValue : 0000;
               nudDIFLess_AL1.Value = Reverte_CasasDecimais((dPart01 - 0000).ToString(), 1);
 
               // NumericUpDown Diferencial Less A2
@@ -588,8 +587,8 @@ namespace appTIIE2
               nudDIFLess_AL2.Maximum = 650;
               nudDIFLess_AL2.Minimum = 0;
 
-              previousReceivedValue = (decimal)Convert.ToInt16(listDataToRead01[16]);
-              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? (decimal)previousReceivedValue : (decimal)0000;
+              previousReceivedValue = Convert.ToInt16(listDataToRead01[16]);
+              dPart01 = ((previousReceivedValue >= 0) && (previousReceivedValue <= 6500)) ? previousReceivedValue : 0000;
               nudDIFLess_AL2.Value = Reverte_CasasDecimais((dPart01 - 0000).ToString(), 1);
             } // fim do fluxo para versão "2.0"
 
@@ -600,7 +599,7 @@ namespace appTIIE2
               cmbSaidaCorrente.SelectedIndex = Convert.ToInt32(listDataToRead02[0]);
 
               // ComboBox Seleção VCS(Vac)
-              cmbVCS.SelectedIndex = (int)Convert.ToInt16(listDataToRead02[1]);
+              cmbVCS.SelectedIndex = Convert.ToInt16(listDataToRead02[1]);
 
               // Numeric up down ERS(%)
               nudERS.Value = Reverte_CasasDecimais(listDataToRead02[2], 0);
@@ -612,7 +611,7 @@ namespace appTIIE2
               if (Convert.ToString(Convert.ToInt32(listDataToRead02[3]), 2).PadLeft(8, '0').Substring(7, 1) == "0") rdbDNP.Checked = true; else rdbMDB.Checked = true;
 
               // ComboBox Seleção Paridade
-              cmbParidade.SelectedIndex = (int)Convert.ToInt16(listDataToRead02[4]);
+              cmbParidade.SelectedIndex = Convert.ToInt16(listDataToRead02[4]);
 
               // RadioButton Habilitar PCAP On/Off
               if (Convert.ToString(Convert.ToInt32(listDataToRead02[5]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbPCAPOn.Checked = true; else rdbPCAPOff.Checked = true;
@@ -633,10 +632,10 @@ namespace appTIIE2
               if (Convert.ToString(Convert.ToInt32(listDataToRead02[10]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnAL1SEN2.Checked = true; else rdbOffAL1SEN2.Checked = true;
 
               // ComboBox Modos de Operação do Alarme 1
-              cmbLAA_AL1.SelectedIndex = (int)Convert.ToInt16(listDataToRead02[11]);
+              cmbLAA_AL1.SelectedIndex = Convert.ToInt16(listDataToRead02[11]);
 
               // ComboBox Modos de Operação do Alarme 2
-              cmbLAA_AL2.SelectedIndex = (int)Convert.ToInt16(listDataToRead02[12]);
+              cmbLAA_AL2.SelectedIndex = Convert.ToInt16(listDataToRead02[12]);
 
               // RadioButton LRA Alarme 1
               if (Convert.ToString(Convert.ToInt32(listDataToRead02[13]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbLRAOnAL1.Checked = true; else rdbLRAOffAL1.Checked = true;
