@@ -193,7 +193,7 @@ namespace appTIIE2
         {
             get
             {
-                string sArchitecture = Environment.Is64BitOperatingSystem.ToString() == "True" ? "64bit" : "32bit";
+                string sArchitecture = Environment.Is64BitOperatingSystem ? "64bit" : "32bit";
                 if (System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed)
                 {
                     Version version = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion;
@@ -371,7 +371,7 @@ namespace appTIIE2
             // Execution mode 0 writes fixed header values instead of data read from a device.
             if (iModoExecucao == 0)
             {
-                iEquipamento = 84;
+                iEquipamento = EQUIPMENT;
                 dCalibragem = DateTime.Now;
                 sVersaoFirmware = "2.0";
                 sVersaoHardware = "1.1";

@@ -290,13 +290,13 @@ namespace appTIIE2
                     // Empties any existing file first, then appends each report line ending in
                     // CRLF.
                     File.WriteAllText(_saveFileDialog.FileName, string.Empty);
-                    StreamWriter _LogErrWrite = new StreamWriter(_saveFileDialog.FileName, true);
+                    StreamWriter _StatusWrite = new StreamWriter(_saveFileDialog.FileName, true);
 
                     for (int i = 0; i < txtResult.Lines.Count(); i++)
                     {
-                        _LogErrWrite.Write(txtResult.Lines[i] + "\r\n");
+                        _StatusWrite.Write(txtResult.Lines[i] + "\r\n");
                     }
-                    _LogErrWrite.Close();
+                    _StatusWrite.Close();
 
                     // Only the last path segment is quoted as the file name. The full path follows
                     // on the next line of the message.

@@ -434,9 +434,6 @@ namespace appTIIE2
                 nudDIFLess_AL2.Maximum = 650M;
                 nudDIFLess_AL2.Minimum = 0.0M;
             }
-            if (sSoftwareVersion == "2.0")
-            {
-            }
         }
         /* ................................................................................. */
 
@@ -633,10 +630,10 @@ namespace appTIIE2
                     for (int i = 0; i < strValueNames.Length; i++)
                     {
                         // Then we'll identify between all COM ports, the ones that have the 'generic name'
-                        if (strValueNames[i].ToString().Length < 14) continue; // The name is too short, can't be mine, ignore it !
+                        if (strValueNames[i].Length < 14) continue; // The name is too short, can't be mine, ignore it !
                         // Only USB serial devices are kept; other COM ports never become
                         // candidates.
-                        if (strValueNames[i].ToString().Substring(0, 14) == @"\Device\USBSER")
+                        if (strValueNames[i].Substring(0, 14) == @"\Device\USBSER")
                         {
                             // Then we update the dtSP datatable with the serial ports that are mine
                             object myObj = myModelKey.GetValue(strValueNames[i]);
