@@ -365,8 +365,8 @@ namespace appTIIE2
             set { sBufferIn = value; }
         }
 
-        //modo de execu\E7\E3o da janela
-        private int iModoExecucao; //1 - Inicial, 2 - Secund\E1ria, sem configura\E7\F5es iniciais
+        //modo de execução da janela
+        private int iModoExecucao; //1 - Inicial, 2 - Secundária, sem configurações iniciais
 
         public int IModoExecucao
         {
@@ -382,7 +382,7 @@ namespace appTIIE2
             get { return sWindowState; }
             set { sWindowState = value; }
         }
-        // Datatable \E9 quem guarda o banco de dados
+        // Datatable é quem guarda o banco de dados
         private DataTable dt = new DataTable();
 
         public DataTable DT
@@ -392,7 +392,7 @@ namespace appTIIE2
         }
 
         /* Dados Fixos do Equipamento */
-        //c\F3digo do equipamento
+        //código do equipamento
         private int iEquipamento;
 
         public int IEquipamento
@@ -400,7 +400,7 @@ namespace appTIIE2
             get { return iEquipamento; }
             set { iEquipamento = value; }
         }
-        //n\FAmero de s\E9rie
+        //número de série
         private Int64 iNumeroSerie;
 
         public Int64 INumeroSerie
@@ -416,7 +416,7 @@ namespace appTIIE2
             get { return dCalibragem; }
             set { dCalibragem = value; }
         }
-        //vers\E3o de firmware
+        //versão de firmware
         private string sVersaoFirmware;
 
         public string SVersaoFirmware
@@ -425,7 +425,7 @@ namespace appTIIE2
             set { sVersaoFirmware = value; }
 
         }
-        //vers\E3o de hardware
+        //versão de hardware
         private string sVersaoHardware;
 
         public string SVersaoHardware
@@ -461,7 +461,7 @@ namespace appTIIE2
             set { sSoftwareVersion = value; }
 
         }
-        //escala da Medi\E7\E3o (Verifica se \E9 \B0C ou \B0F)
+        //escala da Medição (Verifica se é °C ou °F)
         private int iEscalaCFK;
 
         public int IEscalaCFK
@@ -470,7 +470,7 @@ namespace appTIIE2
             set { iEscalaCFK = value; }
 
         }
-        // LLLLLLLLL indica o n\FAmero exato de bytes que a serem transmitidos
+        // LLLLLLLLL indica o número exato de bytes que a serem transmitidos
         private int iNBytes;
 
         public int INBytes
@@ -496,7 +496,7 @@ namespace appTIIE2
             set { iArrayOpcoes = value; }
 
         }
-        //data de fabrica\E7\E3o
+        //data de fabricação
         private DateTime dFabricacao;
 
         public DateTime DFabricacao
@@ -505,7 +505,7 @@ namespace appTIIE2
             set { dFabricacao = value; }
 
         }
-        //indicador de exce\E7\E3o que indica se uma exce\E7\E3o ocorreu 
+        //indicador de exceção que indica se uma exceção ocorreu 
         private bool isException = false;
 
         public Boolean IsException
@@ -537,7 +537,7 @@ namespace appTIIE2
             // Atualiza as variaveis do registros
             existRegistry();
 
-            //centraliza a posi\E7\E3o da janela na tela
+            //centraliza a posição da janela na tela
             this.WindowState = FormWindowState.Normal;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.MaximizeBox = false;
@@ -549,10 +549,9 @@ namespace appTIIE2
             // This keeps the balloon tooltips up for 30 s, longer than the WinForms default.
             myToolTip.AutoPopDelay = 30000;// in milliseconds e.g. 30 secs = 30000
 
-            //Cre\E9 o caminho se n\E3o existir
+            //Creé o caminho se não existir
             if (!System.IO.Directory.Exists(readRegistry("Path")))
             {
-                string iPath = readRegistry("Path");
                 System.IO.Directory.CreateDirectory(readRegistry("Path"));
             }
 
