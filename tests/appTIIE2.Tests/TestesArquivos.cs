@@ -6,7 +6,7 @@ using Xunit;
 
 namespace appTIIE2.Tests
 {
-    /// <summary>Jobs 8 (save a .TI2 file), 9 (open it) and 10 (print the settings report).</summary>
+    /// <summary>Saving a .TI2 file, opening it and printing the settings report.</summary>
     public class TestesArquivos
     {
         [Fact]

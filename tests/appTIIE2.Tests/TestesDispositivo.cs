@@ -7,8 +7,8 @@ using Xunit;
 namespace appTIIE2.Tests
 {
     /// <summary>
-    /// Jobs 4 (find the device), 5 (receive), 6 (send) and 7 (change the password), with the
-    /// device stand-in, and the frame check they rest on.
+    /// Finding the device, receiving, sending and changing the password, with the device
+    /// stand-in, and the frame check they rest on.
     /// </summary>
     public class TestesDispositivo
     {

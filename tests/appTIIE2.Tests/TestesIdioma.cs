@@ -4,7 +4,7 @@ using Xunit;
 
 namespace appTIIE2.Tests
 {
-    /// <summary>Job 3: the language menu changes every text and is kept for the next start.</summary>
+    /// <summary>The language menu changes every text and is kept for the next start.</summary>
     public class TestesIdioma
     {
         [Fact]

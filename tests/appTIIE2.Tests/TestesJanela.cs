@@ -6,7 +6,7 @@ using Xunit;
 
 namespace appTIIE2.Tests
 {
-    /// <summary>Jobs 1 (start), 2 (pages), 14 (the form's own rules) and 15 (close, debug view).</summary>
+    /// <summary>The start, the pages, the form's own rules, closing and the debug view.</summary>
     public class TestesJanela
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace appTIIE2.Tests
 {
-    /// <summary>Jobs 11 (read the status), 12 (resets) and 13 (save the status).</summary>
+    /// <summary>Reading the status, the resets and saving the status.</summary>
     public class TestesStatus
     {
         // Current 25.3 °C, maximum 50.0, minimum 10.0; faults: sensor reading and short to VCC;
