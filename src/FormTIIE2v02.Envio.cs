@@ -495,7 +495,7 @@ namespace appTIIE2
 
             // variavel dt é referencia ao dtValues
             // variavel dr é referencia ao dr - vetor
-            dr[0] = Convert.ToInt16(dt.Rows.Count) + 1;
+            dr[0] = dt.Rows.Count + 1;
             // Columns are filled by position: ID, ValueShow, Plus1000, DecimalPlaces, TXValue,
             // BinaryValue. The log loop in btnTX_Click reads them by name, so the column order in
             // the table and this order must stay matched.
